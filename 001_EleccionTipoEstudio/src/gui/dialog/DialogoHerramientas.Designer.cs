@@ -1,0 +1,159 @@
+using EleccionTipoEstudio.com.quatatix.core;
+using EleccionTipoEstudio.gui.dialog;
+namespace EleccionTipoEstudio.gui.dialog
+{
+    partial class DialogoHerramientas
+    {
+        /// <summary>
+        /// Variable del diseñador necesaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.PictureBox pictureBoxVE;
+        private System.Windows.Forms.PictureBox pictureBoxIntercambaidor;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pbImportar;
+        private System.Windows.Forms.PictureBox pbExportar;
+        private System.Windows.Forms.PictureBox pbBorrar;
+        private bool salir;
+        private string fichero;
+
+        /// <summary> 
+        /// Limpiar los recursos que se estén utilizando.
+        /// </summary>
+        /// <param name="disposing">true si los recursos administrados se deben eliminar; false en caso contrario, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código generado por el Diseñador de Windows Forms
+
+        /// <summary> 
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido del método con el editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pbBorrar = new System.Windows.Forms.PictureBox();
+            this.pbExportar = new System.Windows.Forms.PictureBox();
+            this.pbImportar = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxIntercambaidor = new System.Windows.Forms.PictureBox();
+            this.pictureBoxVE = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.pbBorrar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbExportar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbImportar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIntercambaidor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxVE)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pbBorrar
+            // 
+            this.pbBorrar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbBorrar.Image = global::EleccionTipoEstudio.Properties.Resources.borrar;
+            this.pbBorrar.Location = new System.Drawing.Point(23, 210);
+            this.pbBorrar.Name = "pbBorrar";
+            this.pbBorrar.Size = new System.Drawing.Size(196, 50);
+            this.pbBorrar.TabIndex = 10;
+            this.pbBorrar.TabStop = false;
+            this.pbBorrar.Click += new System.EventHandler(this.pbBorrar_Click);
+            // 
+            // pbExportar
+            // 
+            this.pbExportar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbExportar.Image = global::EleccionTipoEstudio.Properties.Resources.exportar;
+            this.pbExportar.Location = new System.Drawing.Point(23, 342);
+            this.pbExportar.Name = "pbExportar";
+            this.pbExportar.Size = new System.Drawing.Size(196, 50);
+            this.pbExportar.TabIndex = 9;
+            this.pbExportar.TabStop = false;
+            this.pbExportar.Click += new System.EventHandler(this.pictureBox3_Click);
+            // 
+            // pbImportar
+            // 
+            this.pbImportar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbImportar.Image = global::EleccionTipoEstudio.Properties.Resources.importar;
+            this.pbImportar.Location = new System.Drawing.Point(23, 276);
+            this.pbImportar.Name = "pbImportar";
+            this.pbImportar.Size = new System.Drawing.Size(196, 50);
+            this.pbImportar.TabIndex = 8;
+            this.pbImportar.TabStop = false;
+            this.pbImportar.Click += new System.EventHandler(this.pbImportar_Click);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBox1.Image = global::EleccionTipoEstudio.Properties.Resources.comparacion;
+            this.pictureBox1.Location = new System.Drawing.Point(38, 144);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(156, 50);
+            this.pictureBox1.TabIndex = 7;
+            this.pictureBox1.TabStop = false;
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            // 
+            // pictureBoxIntercambaidor
+            // 
+            this.pictureBoxIntercambaidor.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxIntercambaidor.Image = global::EleccionTipoEstudio.Properties.Resources.intercambiador1;
+            this.pictureBoxIntercambaidor.Location = new System.Drawing.Point(38, 78);
+            this.pictureBoxIntercambaidor.Name = "pictureBoxIntercambaidor";
+            this.pictureBoxIntercambaidor.Size = new System.Drawing.Size(156, 50);
+            this.pictureBoxIntercambaidor.TabIndex = 2;
+            this.pictureBoxIntercambaidor.TabStop = false;
+            this.pictureBoxIntercambaidor.Click += new System.EventHandler(this.pictureBoxIntercambaidor_Click);
+            // 
+            // pictureBoxVE
+            // 
+            this.pictureBoxVE.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxVE.Image = global::EleccionTipoEstudio.Properties.Resources.vaso1;
+            this.pictureBoxVE.Location = new System.Drawing.Point(38, 12);
+            this.pictureBoxVE.Name = "pictureBoxVE";
+            this.pictureBoxVE.Size = new System.Drawing.Size(156, 50);
+            this.pictureBoxVE.TabIndex = 1;
+            this.pictureBoxVE.TabStop = false;
+            this.pictureBoxVE.Click += new System.EventHandler(this.pictureBoxVE_Click);
+            // 
+            // DialogoHerramientas
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(232, 209);
+            this.Controls.Add(this.pbBorrar);
+            this.Controls.Add(this.pbExportar);
+            this.Controls.Add(this.pbImportar);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxIntercambaidor);
+            this.Controls.Add(this.pictureBoxVE);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Name = "DialogoHerramientas";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Herramientas";
+            this.Shown += new System.EventHandler(this.DialogoHerramientas_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.pbBorrar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbExportar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbImportar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIntercambaidor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxVE)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+
+
+        public string Fichero
+        {
+            get { return fichero; }
+            set { fichero = value; }
+        }
+    }
+}

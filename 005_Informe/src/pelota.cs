@@ -1,0 +1,82 @@
+using System;
+using Informe.com.core;
+using Informe.com.persistence;
+using System.Drawing;
+using System.IO;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+namespace Informe
+{
+    class pelota
+    {
+        /// <summary>
+        /// Places a dot on the bola.png diagram at the panel's azimuth and tilt, then saves the
+        /// result as bola1.png.
+        /// </summary>
+        public void calcularCoord(Proyecto proyecto)
+        {
+            try
+            {
+                double acimut = Convert.ToDouble(proyecto.acimut);
+                double inclinacion = Convert.ToDouble(proyecto.inclinacion);
+                double Axis_X = 0;
+                double Axis_Y = 0;
+
+                // Negative azimuths are mirrored to positive and plotted right of the centre
+                // x=150; positive ones go left. Tilt scales the radius, with 90° giving 122 px
+                // horizontally and 129 px vertically. Example: azimuth -30, tilt 90 gives x =
+                // 150+0.5*90*122/90 = 211 and y = 157+0.866*90*129/90 ≈ 268.7.
+                if (acimut <= 0)
+                {
+                    acimut *= -1;
+                    Axis_X = Math.Sin(acimut * Math.PI / 180);
+                    Axis_X *= inclinacion;
+                    Axis_X = (Axis_X * 122) / 90;
+                    Axis_X = Axis_X + 150;
+
+                    Axis_Y = Math.Sin((90 - acimut) * Math.PI / 180);
+                    Axis_Y *= inclinacion;
+                    Axis_Y = (Axis_Y * 129) / 90;
+                    Axis_Y = Axis_Y + 157;
+                }
+                else
+                {
+                    Axis_X = Math.Sin(acimut * Math.PI / 180);
+                    Axis_X *= inclinacion;
+                    Axis_X = (Axis_X * 122) / 90;
+                    // Azimuth 30 with tilt 90 gives x = 150-61 = 89.
+                    Axis_X = 150 - (Axis_X);
+
+                    Axis_Y = Math.Sin((90 - acimut) * Math.PI / 180);
+                    Axis_Y *= inclinacion;
+                    Axis_Y = (Axis_Y * 129) / 90;
+                    Axis_Y = Axis_Y + 157;
+                }
+
+                Pen p = new Pen(Color.Blue);
+                p.Width = 7.0F;
+
+                FileInfo f = new FileInfo("bola.png");
+                string ruta = f.FullName;
+                Image im = Image.FromFile(ruta);
+
+                Graphics imagen = Graphics.FromImage(im);
+
+                // The ellipse's top-left corner is the computed point, so the dot is drawn about
+                // 2.5 px right of and below the exact position.
+                imagen.DrawEllipse(p, (float)Axis_X, (float)Axis_Y, 5, 5);
+                
+                f = new FileInfo("bola1.png");
+                ruta = f.FullName;
+                im.Save(ruta, ImageFormat.Png);
+              
+            }
+            catch (Exception e)
+            {
+                Program.logger.DebugException("Informes->pelota->HacerPelota" + e.ToString(), e);
+            }
+        }
+    }
+
+}
