@@ -20,6 +20,29 @@ namespace Calsolar.Tests
             Directory.SetCurrentDirectory(Ruta);
         }
 
+        /// <summary>The build's run folder (run/ at the repository root).</summary>
+        public static string CarpetaRun
+        {
+            get
+            {
+                string carpeta = AppDomain.CurrentDomain.BaseDirectory;
+                while (carpeta != null && !File.Exists(Path.Combine(carpeta, "Calsolar.slnx")))
+                    carpeta = Path.GetDirectoryName(carpeta);
+                return Path.Combine(carpeta, "run");
+            }
+        }
+
+        /// <summary>Copies files (databases, templates ...) from the run folder into this one.</summary>
+        public void Copiar(params string[] nombres)
+        {
+            foreach (string nombre in nombres)
+            {
+                string destino = Path.Combine(Ruta, nombre);
+                Directory.CreateDirectory(Path.GetDirectoryName(destino));
+                File.Copy(Path.Combine(CarpetaRun, nombre), destino, true);
+            }
+        }
+
         public void Dispose()
         {
             Directory.SetCurrentDirectory(anterior);
