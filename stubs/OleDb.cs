@@ -1,8 +1,9 @@
 // Stand-in for System.Data.OleDb on the Jet provider ("Provider=Microsoft.Jet.OleDb.4.0;Data Source=FILE"):
 // no Jet engine runs on this machine, so the types the program calls hand on to SQLite through
 // Mono.Data.Sqlite, and FILE is an SQLite database under the same name. As Jet did, opening a file
-// that is not there fails, the file name is found whatever its case, and '?' parameters bind by
-// position. It is compiled into each part that uses OleDb and takes the place of the framework's types.
+// that is not there fails, the file name is found whatever its case, '?' parameters bind by
+// position and the bare literals Yes/No mean 1/0. It is compiled into each part that uses OleDb and
+// takes the place of the framework's types.
 namespace System.Data.OleDb
 {
     using System.Collections;
@@ -183,10 +184,43 @@ namespace System.Data.OleDb
             if (Connection == null)
                 throw new InvalidOperationException("El comando no tiene conexión");
             SqliteCommand comando = Connection.Sqlite.CreateCommand();
-            comando.CommandText = CommandText;
+            comando.CommandText = TraducirSiNo(CommandText);
             foreach (OleDbParameter parametro in parameters)
                 comando.Parameters.Add(new SqliteParameter { Value = parametro.Value ?? DBNull.Value });
             return comando;
+        }
+
+        /// <summary>Jet's bare Yes/No literals (outside quotes) are SQLite's 1/0.</summary>
+        private static string TraducirSiNo(string sql)
+        {
+            if (sql == null)
+                return null;
+            System.Text.StringBuilder resultado = new System.Text.StringBuilder();
+            bool enComillas = false;
+            int i = 0;
+            while (i < sql.Length)
+            {
+                char c = sql[i];
+                if (c == '\'')
+                    enComillas = !enComillas;
+                if (!enComillas && (char.IsLetter(c) || c == '_'))
+                {
+                    int fin = i;
+                    while (fin < sql.Length && (char.IsLetterOrDigit(sql[fin]) || sql[fin] == '_'))
+                        fin++;
+                    string palabra = sql.Substring(i, fin - i);
+                    if (palabra.Equals("Yes", StringComparison.OrdinalIgnoreCase))
+                        palabra = "1";
+                    else if (palabra.Equals("No", StringComparison.OrdinalIgnoreCase))
+                        palabra = "0";
+                    resultado.Append(palabra);
+                    i = fin;
+                    continue;
+                }
+                resultado.Append(c);
+                i++;
+            }
+            return resultado.ToString();
         }
 
         public OleDbDataReader ExecuteReader()

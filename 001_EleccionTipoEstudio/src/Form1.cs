@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using EleccionTipoEstudio.com.quatatix.core;
 using EleccionTipoEstudio.com.quatatix.persistence;
 using EleccionTipoEstudio.com.quatatix.business;
+using Launcher.com.quatatix.core;
 
 namespace EleccionTipoEstudio
 {

@@ -6,6 +6,8 @@ namespace EleccionTipoEstudio {
     using System.Windows.Forms;
     using com.quatatix.core;
     using com.quatatix.persistence;
+    using com.quatatix.business;
+    using Launcher.com.quatatix.core;
 
     /// <summary>Form utilizado paa comparar los cálculos efectuados con captadores diferentes.</summary>
     public partial class FormComparacionCaptadores : Form {

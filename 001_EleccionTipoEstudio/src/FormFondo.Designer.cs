@@ -34,6 +34,7 @@ namespace EleccionTipoEstudio
         private ToolStripMenuItem acercaDeToolStripMenuItem;
         private ToolStripMenuItem herramientasToolStripMenuItem;
         private ToolStripMenuItem gestorProyectosToolStripMenuItem;
+        private ToolStripMenuItem gestorMunicipiosToolStripMenuItem;
         private Timer timerListener;
 
         private IpcServerChannel channel = null;
@@ -86,6 +87,7 @@ namespace EleccionTipoEstudio
             this.herramientasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gestorProyectosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.comparaciónDeCaptadoresToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gestorMunicipiosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.cerrarTodoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salirToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -142,6 +144,7 @@ namespace EleccionTipoEstudio
             this.herramientasToolStripMenuItem,
             this.gestorProyectosToolStripMenuItem,
             this.comparaciónDeCaptadoresToolStripMenuItem,
+            this.gestorMunicipiosToolStripMenuItem,
             this.toolStripSeparator3,
             this.cerrarTodoToolStripMenuItem,
             this.salirToolStripMenuItem2});
@@ -188,6 +191,13 @@ namespace EleccionTipoEstudio
             this.comparaciónDeCaptadoresToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
             this.comparaciónDeCaptadoresToolStripMenuItem.Text = "Comparación de estudios";
             this.comparaciónDeCaptadoresToolStripMenuItem.Click += new System.EventHandler(this.comparaciónDeCaptadoresToolStripMenuItem_Click);
+            // 
+            // gestorMunicipiosToolStripMenuItem
+            // 
+            this.gestorMunicipiosToolStripMenuItem.Name = "gestorMunicipiosToolStripMenuItem";
+            this.gestorMunicipiosToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
+            this.gestorMunicipiosToolStripMenuItem.Text = "Gestor de municipios";
+            this.gestorMunicipiosToolStripMenuItem.Click += new System.EventHandler(this.gestorMunicipiosToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -310,7 +320,9 @@ namespace EleccionTipoEstudio
             proveedor.TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Low;
             channel = new IpcServerChannel(propiedades, proveedor);
 
-            ChannelServices.RegisterChannel(channel, true);
+            // Mono's IPC channel (a unix socket) is not securable: there it registers unsecured.
+            try { ChannelServices.RegisterChannel(channel, true); }
+            catch (RemotingException) { ChannelServices.RegisterChannel(channel, false); }
             RemotingConfiguration.RegisterWellKnownServiceType(
             typeof(ServerMethods),
             "ServerMethods",
@@ -532,7 +544,9 @@ namespace EleccionTipoEstudio
        
         private void FormFondo_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            // Application.Exit closes this form again: on Mono that re-entry never ended.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
        
@@ -575,7 +589,9 @@ namespace EleccionTipoEstudio
 
         private void salirToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-             Application.Exit();
+             // Closing the window (which then exits) runs FormFondo_FormClosed's cleanup, which
+             // Mono's Application.Exit skips.
+             this.Close();
         }
 
         private void cerrarTodoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -658,7 +674,7 @@ namespace EleccionTipoEstudio
                 {  
                 if (((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).esBorrable) 
                     {
-                    com.quatatix.core.Municipio aux= new com.quatatix.core.Municipio();
+                    Launcher.com.quatatix.core.Municipio aux= new Launcher.com.quatatix.core.Municipio();
                     aux.Nombre=((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).lugar;
                     aux.IdPais=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idPais);
                     aux.Id=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idLocalidad);

@@ -1,4 +1,5 @@
 using EleccionTipoEstudio.com.quatatix.core;
+using EleccionTipoEstudio.com.quatatix.business;
 using System;
 
 namespace EleccionTipoEstudio

@@ -11,6 +11,28 @@ namespace Informe
     class pelota
     {
         /// <summary>
+        /// Draws the panel's orientation dot (calcularCoord) and puts the picture, bola1.png, in
+        /// place of the "pelota" bookmark, if the template has it.
+        /// </summary>
+        public void HacerPelota(ref Microsoft.Office.Interop.Word._Application appWord, ref Microsoft.Office.Interop.Word._Document documento, Proyecto proyecto)
+        {
+            try
+            {
+                Microsoft.Office.Interop.Word.Range r = TextGestor.marcador(documento, "pelota");
+                if (r == null)
+                    return;
+                calcularCoord(proyecto);
+                object missObj = System.Reflection.Missing.Value;
+                object rango = r;
+                documento.InlineShapes.AddPicture(new FileInfo("bola1.png").FullName, ref missObj, ref missObj, ref rango);
+            }
+            catch (Exception e)
+            {
+                Program.logger.DebugException("Informes->pelota->HacerPelota" + e.ToString(), e);
+            }
+        }
+
+        /// <summary>
         /// Places a dot on the bola.png diagram at the panel's azimuth and tilt, then saves the
         /// result as bola1.png.
         /// </summary>

@@ -5,7 +5,7 @@ namespace Informe.com.core
     /// <summary>
     /// Has no members of its own in this file. The table methods are in other parts of the class.
     /// </summary>
-    class Tablas
+    partial class Tablas
     {
         public Tablas()
         {

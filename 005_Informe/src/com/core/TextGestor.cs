@@ -6,7 +6,7 @@ namespace Informe.com.core
     /// Has no members of its own in this file. The bookmark filling lives in other parts of the
     /// class.
     /// </summary>
-    class TextGestor
+    partial class TextGestor
     {
         public TextGestor()
         {

@@ -5,6 +5,8 @@ using System.Data.OleDb;
 using System.Collections;
 
 using Informe.com.core;
+using Pais = Launcher.com.quatatix.core.Pais;
+using Provincia = Launcher.com.quatatix.core.Provincia;
 namespace Informe.com.persistence
 {
     /// <summary>

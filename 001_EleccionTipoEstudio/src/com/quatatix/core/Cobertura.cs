@@ -1,6 +1,7 @@
 using System;
 
 using EleccionTipoEstudio.com.quatatix.core;
+using Launcher.com.quatatix.core;
 
 namespace EleccionTipoEstudio.com.quatatix.core
 {

@@ -476,8 +476,8 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 					municipios=gestor.ObtenerTodosMunicipios();
 					for (int i=0;i< municipios.Count;i++)
 					{
-						core.Municipio municipio=new core.Municipio();
-						municipio=(core.Municipio) municipios[i];
+						Launcher.com.quatatix.core.Municipio municipio=new Launcher.com.quatatix.core.Municipio();
+						municipio=(Launcher.com.quatatix.core.Municipio) municipios[i];
 						if (municipio.Id>1000)
 						{
 							cmd1.CommandText=

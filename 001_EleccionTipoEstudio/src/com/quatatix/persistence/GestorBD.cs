@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using EleccionTipoEstudio.com.quatatix.core;
+using Launcher.com.quatatix.core;
 using System.Data.OleDb;
 using System.Collections;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 namespace Launcher.com.quatatix.core{
-internal class Demanda{	private string tipo;	private int demandaMin;		private int demandaMax;	private int valor;
+public class Demanda{	private string tipo;	private int demandaMin;		private int demandaMax;	private int valor;
 
     public Demanda()
     {

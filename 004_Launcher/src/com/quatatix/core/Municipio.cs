@@ -6,7 +6,7 @@ namespace Launcher.com.quatatix.core
 	/// <summary>
 	/// Clase que representa el concepto Municipio en el sistema
 	/// </summary>
-	class Municipio
+	public class Municipio
 	{
 		private string nombre;
 		private int id;

@@ -3,7 +3,7 @@ namespace Launcher.com.quatatix.core
 	/// <summary>
 	/// Representa un pais en el sistema
 	/// </summary>
-	class Pais
+	public class Pais
 	{
 		private string nombre;
 		private int id;

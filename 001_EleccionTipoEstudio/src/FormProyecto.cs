@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+using EleccionTipoEstudio.com.quatatix.core;
+
+namespace EleccionTipoEstudio
+{
+    /// <summary>
+    /// FormProyecto(): pantalla de inicio (nuevo proyecto, abrir proyecto), que queda siempre
+    /// abierta en FormFondo. FormProyecto(i): ventana del estudio abierto numero i de
+    /// FormFondo.Proyectos.
+    /// </summary>
+    public partial class FormProyecto : Form
+    {
+        private int indiceProyecto = -1;
+
+        public FormProyecto()
+        {
+            InitializeComponent();
+        }
+
+        public FormProyecto(int i)
+        {
+            InitializeComponent();
+            this.indiceProyecto = i;
+            this.Name = "FormProyecto" + i;
+            this.panelInicio.Visible = false;
+        }
+
+        /// <summary>Nuevo proyecto: un estudio nuevo entre los abiertos, y su primera ventana.</summary>
+        public void labelNuevo_MouseClick(object sender, MouseEventArgs e)
+        {
+            DatosTransporte transporte = new DatosTransporte();
+            FormFondo.Proyectos.Proyectos.Add(transporte);
+            ((FormFondo)this.MdiParent).CrearNuevasVentanas(FormFondo.Proyectos.Proyectos.Count - 1, transporte);
+        }
+
+        /// <summary>Abrir proyecto: elegir uno guardado (issue de proyectos, 9).</summary>
+        public void labelAbrir_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void label_MouseEnter(object sender, EventArgs e)
+        {
+            this.labelNuevo.Image = sender == this.labelNuevo ? Properties.Resources.nuevoOn : Properties.Resources.nuevo;
+            this.labelAbrir.Image = sender == this.labelAbrir ? Properties.Resources.abrirOn : Properties.Resources.abrir;
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Data.OleDb;
+
+namespace Participantes.persistence.dao
+{
+    /// <summary>
+    /// Acceso a la tabla Proyecto de calsolar2.mdb para la migracion de proyectos.
+    /// </summary>
+    public class DAOProyecto
+    {
+        private OleDbConnection con;
+
+        public DAOProyecto()
+        {
+            this.con = new OleDbConnection("Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + "calsolar2.mdb");
+            this.con.Open();
+        }
+
+        public void cerrar()
+        {
+            this.con.Close();
+        }
+
+        /// <summary>Nombres de las columnas de la tabla Proyecto, en su orden.</summary>
+        public ArrayList obtenerColumnas()
+        {
+            ArrayList columnas = new ArrayList();
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "select * from Proyecto where 1=0";
+            OleDbDataReader reader = command.ExecuteReader();
+            for (int i = 0; i < reader.FieldCount; i++)
+                columnas.Add(reader.GetName(i).ToLower());
+            reader.Close();
+            return columnas;
+        }
+
+        public void anadirColumna(string columna)
+        {
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "ALTER TABLE Proyecto ADD COLUMN " + columna + " TEXT";
+            command.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Proyectos sin pais, los guardados por una version anterior: pares {idProyecto, idMunicipio}.
+        /// </summary>
+        public ArrayList obtenerProyectosSinMigrar()
+        {
+            ArrayList proyectos = new ArrayList();
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "select idProyecto, idMunicipio from Proyecto where idPais is null or idPais=''";
+            OleDbDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                proyectos.Add(new string[] { reader.GetString(0), reader.IsDBNull(1) ? "" : reader.GetString(1) });
+            reader.Close();
+            return proyectos;
+        }
+
+        /// <summary>Pais y provincia del municipio, o null si no esta.</summary>
+        public int[] obtenerPaisProvincia(string idMunicipio)
+        {
+            int[] ubicacion = null;
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "select idPais, idprovincia from municipio where idmunicipio=?";
+            command.Parameters.AddWithValue("?", idMunicipio);
+            OleDbDataReader reader = command.ExecuteReader();
+            if (reader.Read())
+                ubicacion = new int[] { reader.GetInt32(0), reader.GetInt32(1) };
+            reader.Close();
+            return ubicacion;
+        }
+
+        public void actualizarUbicacion(string idProyecto, int idPais, int idProvincia)
+        {
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "UPDATE Proyecto SET idPais=?, idProvincia=? WHERE idProyecto=?";
+            command.Parameters.AddWithValue("?", "" + idPais);
+            command.Parameters.AddWithValue("?", "" + idProvincia);
+            command.Parameters.AddWithValue("?", idProyecto);
+            command.ExecuteNonQuery();
+        }
+
+        /// <summary>Deja en blanco la columna de los proyectos que no la tienen.</summary>
+        public void completarColumna(string idProyecto, string columna)
+        {
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "UPDATE Proyecto SET " + columna + "='' WHERE " + columna + " is null AND idProyecto=?";
+            command.Parameters.AddWithValue("?", idProyecto);
+            command.ExecuteNonQuery();
+        }
+    }
+}

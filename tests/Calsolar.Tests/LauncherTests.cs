@@ -1,0 +1,164 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Launcher.com.quatatix.core;
+using Launcher.com.quatatix.persistence;
+using Mono.Data.Sqlite;
+using Participantes.business;
+using Xunit;
+
+namespace Calsolar.Tests
+{
+    /// <summary>
+    /// The Launcher on the shipped calsolar2.mdb, its rfa.bin pointing at the run folder's update
+    /// folder, whose Version.xml serves program 3 and data 4, the newest update line (2) ending at 2.3.4.
+    /// </summary>
+    public class LauncherTests
+    {
+        /// <summary>A working folder with the installed versions "actual.aplicacion.datos" (null: as shipped).</summary>
+        private static CarpetaTemporal Carpeta(string versiones)
+        {
+            CarpetaTemporal c = new CarpetaTemporal();
+            c.Copiar("calsolar2.mdb", "b57w2k3.sis", "rfa.bin");
+            File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
+            if (versiones != null)
+            {
+                string[] v = versiones.Split('.');
+                Ejecutar("calsolar2.mdb", "update parametros set VersionActual='" + v[0] + "', VersionAplicacion='" + v[1] + "', VersionDatos='" + v[2] + "'");
+            }
+            return c;
+        }
+
+        private static void Ejecutar(string fichero, string sql)
+        {
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + fichero))
+            {
+                con.Open();
+                using (SqliteCommand comando = new SqliteCommand(sql, con))
+                    comando.ExecuteNonQuery();
+            }
+        }
+
+        private static string Consultar(string sql)
+        {
+            using (SqliteConnection con = new SqliteConnection("Data Source=calsolar2.mdb"))
+            {
+                con.Open();
+                using (SqliteCommand comando = new SqliteCommand(sql, con))
+                    return Convert.ToString(comando.ExecuteScalar());
+            }
+        }
+
+        private static string BD1Servida
+        {
+            get { return Path.Combine(CarpetaTemporal.CarpetaRun, "actualizaciones", "BD1.mdb"); }
+        }
+
+        [Fact]
+        public void ElLanzadorNombraLaActualizacionYMigraLosProyectos()
+        {
+            using (Carpeta("2.3.3"))
+            {
+                StringWriter salida = new StringWriter();
+                TextWriter consola = Console.Out;
+                Console.SetOut(salida);
+                try
+                {
+                    Programa.EjecutarMain(typeof(UpdateManager));
+                }
+                finally
+                {
+                    Console.SetOut(consola);
+                }
+                Assert.Contains("version a actualizar 2.3.4", salida.ToString());
+                Assert.Contains("Proyecto 2 migrado a la version actual", salida.ToString());
+                Assert.Equal("1/41//", Consultar("select idPais||'/'||idProvincia||'/'||cobertura||coberturaPiscina||'/'||CTE from Proyecto where idProyecto='2'"));
+            }
+        }
+
+        [Theory]
+        [InlineData("2.3.4", null)]     // as shipped: up to date
+        [InlineData("2.3.3", "2.3.4")]  // same line, older data: the line's last entry
+        [InlineData("2.2.4", "2.3.4")]  // same line, older program
+        [InlineData("1.1.2", "2.2.3")]  // an older line: the root of the newest
+        [InlineData("3.3.4", null)]     // newer than anything served
+        public void LaActualizacionCorrectaSaleDeLasVersionesDeLaBase(string instaladas, string esperada)
+        {
+            using (Carpeta(instaladas))
+            {
+                VersionUp version = new UpdateManager().obtenerLaActualizacionCorrecta();
+                Assert.Equal(esperada, version == null ? null : version.Nombre);
+            }
+        }
+
+        [Theory]
+        [InlineData("2.3.4", 0)]
+        [InlineData("2.3.3", 1)]
+        [InlineData("2.2.3", 1)]  // data first
+        [InlineData("2.2.4", 2)]
+        [InlineData(null, 1)]     // no database: the served one is fetched in its place
+        public void ComprobarActualizacionesDiceQueHayQueTraer(string instaladas, int esperado)
+        {
+            using (Carpeta(instaladas))
+            {
+                if (instaladas == null)
+                    File.Delete("calsolar2.mdb");
+                Assert.Equal(esperado, new GestorActualizaciones().comprobarActualizaciones());
+                if (instaladas == null)
+                    Assert.Equal(File.ReadAllBytes(BD1Servida), File.ReadAllBytes("Calsolar2.mdb"));
+            }
+        }
+
+        [Fact]
+        public void ElMigradorPoneAlDiaUnaBaseDeLaVersionAnterior()
+        {
+            using (Carpeta(null))
+            {
+                // Proyecto as the older version kept it, up to captadoresPiscina; project 3's
+                // municipality is gone.
+                Ejecutar("calsolar2.mdb", "create table viejo as select Id, idProyecto, nombre, cliente, fechaCreacion, " +
+                    "idMunicipio, nombreEstudio, tipoEst1, tipoEst2, tipoEst3, tipoEst4, tipoEst5, modeloCaptador, inclinacion, " +
+                    "acimut, colocacionCaptador, perdidasAcumulacion, perdidasOrientacion, perdidasSombreado, captadoresACS, " +
+                    "captadoresPiscina from Proyecto; drop table Proyecto; alter table viejo rename to Proyecto; " +
+                    "insert into Proyecto (Id, idProyecto, idMunicipio) values (3, '3', '999')");
+
+                new Migrador().migrarDatos();
+
+                Assert.Equal("idPais,idProvincia,cobertura,coberturaPiscina,CTE", Consultar("select group_concat(name) from pragma_table_info('Proyecto') where cid>=21"));
+                Assert.Equal("1:1/28// 2:1/41// 3:", Consultar("select group_concat(idProyecto||':'||ifnull(idPais||'/'||idProvincia||'/'||cobertura||coberturaPiscina||'/'||CTE, ''), ' ') from Proyecto"));
+            }
+        }
+
+        [Fact]
+        public void AlTomarBD1SeQuedanLosProyectosYLosMunicipiosDelUsuario()
+        {
+            using (Carpeta("2.3.3"))
+            {
+                // The data the update downloaded: one more municipality.
+                File.Copy(BD1Servida, "BD1.mdb");
+                Ejecutar("BD1.mdb", "insert into municipio values (1, 41, 92, 'Utrera', 37.2, 1, 'V'); insert into radiacion " +
+                    "values ('9.2', '12.6', '16.7', '20.7', '24.2', '27.0', '27.5', '24.8', '19.5', '14.1', '10.3', '8.5', 1, 41, 92)");
+                bool tomada;
+                using (Timer cerrarMensajes = new Timer())
+                {
+                    cerrarMensajes.Interval = 200;
+                    cerrarMensajes.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                            if (f.GetType().Name == "MessageBoxForm") { f.Close(); break; }
+                    };
+                    cerrarMensajes.Start();
+                    tomada = new UpdateManager().comprobarBDAct();
+                }
+
+                Assert.True(tomada);
+                Assert.False(File.Exists("BD1.mdb"));
+                Assert.Equal("2/3/4", Consultar("select VersionActual||'/'||VersionAplicacion||'/'||VersionDatos from parametros"));
+                Assert.Equal("1 2", Consultar("select group_concat(idProyecto, ' ') from Proyecto"));
+                Assert.Equal("1 5 38 79 91 92 1001", Consultar("select group_concat(idmunicipio, ' ') from (select idmunicipio from municipio order by idmunicipio)"));
+                Assert.Equal("9.2 6.2", Consultar("select group_concat(Mes1, ' ') from (select Mes1 from radiacion where idMunicipio in (92, 1001) order by idMunicipio)"));
+                Assert.Equal("5", Consultar("select count(*) from soluciones"));
+            }
+        }
+    }
+}
