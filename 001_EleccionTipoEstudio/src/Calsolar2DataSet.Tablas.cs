@@ -8,8 +8,9 @@ namespace EleccionTipoEstudio
 {
     /// <summary>
     /// The DataSet's own body and its tables, in the generated pattern of sombrasDataTable: one
-    /// typed DataTable per row class, each with the columns its row reads, named as the row's
-    /// messages name them ("Zona I" for Zona_I) and typed as the row's properties.
+    /// typed DataTable per row class, each with the columns its row reads, typed as the row's
+    /// properties. A column is named as in the database and captioned as the row's messages name
+    /// it: the coverage tables' Zona_I is the column ZonaI that GestorBD reads, caption "Zona I".
     /// </summary>
     public partial class Calsolar2DataSet : DataSet
     {
@@ -1077,11 +1078,16 @@ namespace EleccionTipoEstudio
             {
                 base.Columns.Add(this.columnLimiteMin = new DataColumn("LimiteMin", typeof(string)));
                 base.Columns.Add(this.columnLimiteMax = new DataColumn("LimiteMax", typeof(string)));
-                base.Columns.Add(this.columnZona_I = new DataColumn("Zona I", typeof(string)));
-                base.Columns.Add(this.columnZona_II = new DataColumn("Zona II", typeof(string)));
-                base.Columns.Add(this.columnZona_III = new DataColumn("Zona III", typeof(string)));
-                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona IV", typeof(string)));
-                base.Columns.Add(this.columnZona_V = new DataColumn("Zona V", typeof(string)));
+                base.Columns.Add(this.columnZona_I = new DataColumn("Zona_I", typeof(string)));
+                this.columnZona_I.Caption = "Zona I";
+                base.Columns.Add(this.columnZona_II = new DataColumn("Zona_II", typeof(string)));
+                this.columnZona_II.Caption = "Zona II";
+                base.Columns.Add(this.columnZona_III = new DataColumn("Zona_III", typeof(string)));
+                this.columnZona_III.Caption = "Zona III";
+                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona_IV", typeof(string)));
+                this.columnZona_IV.Caption = "Zona IV";
+                base.Columns.Add(this.columnZona_V = new DataColumn("Zona_V", typeof(string)));
+                this.columnZona_V.Caption = "Zona V";
                 this.columnLimiteMin.AllowDBNull = false;
             }
         }
@@ -1129,11 +1135,16 @@ namespace EleccionTipoEstudio
             private void InitClass()
             {
                 base.Columns.Add(this.columnpiscina = new DataColumn("piscina", typeof(string)));
-                base.Columns.Add(this.columnZona_I = new DataColumn("Zona I", typeof(string)));
-                base.Columns.Add(this.columnZona_II = new DataColumn("Zona II", typeof(string)));
-                base.Columns.Add(this.columnZona_III = new DataColumn("Zona III", typeof(string)));
-                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona IV", typeof(string)));
-                base.Columns.Add(this.columnZona_V = new DataColumn("Zona V", typeof(string)));
+                base.Columns.Add(this.columnZona_I = new DataColumn("Zona_I", typeof(string)));
+                this.columnZona_I.Caption = "Zona I";
+                base.Columns.Add(this.columnZona_II = new DataColumn("Zona_II", typeof(string)));
+                this.columnZona_II.Caption = "Zona II";
+                base.Columns.Add(this.columnZona_III = new DataColumn("Zona_III", typeof(string)));
+                this.columnZona_III.Caption = "Zona III";
+                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona_IV", typeof(string)));
+                this.columnZona_IV.Caption = "Zona IV";
+                base.Columns.Add(this.columnZona_V = new DataColumn("Zona_V", typeof(string)));
+                this.columnZona_V.Caption = "Zona V";
                 this.columnpiscina.AllowDBNull = false;
             }
         }
@@ -1468,11 +1479,16 @@ namespace EleccionTipoEstudio
                 base.Columns.Add(this.columnId = new DataColumn("Id", typeof(int)));
                 base.Columns.Add(this.columndemandaMinima = new DataColumn("demandaMinima", typeof(string)));
                 base.Columns.Add(this.columndemandaMaxima = new DataColumn("demandaMaxima", typeof(string)));
-                base.Columns.Add(this.columnZona_I = new DataColumn("Zona I", typeof(string)));
-                base.Columns.Add(this.columnZona_II = new DataColumn("Zona II", typeof(string)));
-                base.Columns.Add(this.columnZona_III = new DataColumn("Zona III", typeof(string)));
-                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona IV", typeof(string)));
-                base.Columns.Add(this.columnZona_V = new DataColumn("Zona V", typeof(string)));
+                base.Columns.Add(this.columnZona_I = new DataColumn("ZonaI", typeof(string)));
+                this.columnZona_I.Caption = "Zona I";
+                base.Columns.Add(this.columnZona_II = new DataColumn("ZonaII", typeof(string)));
+                this.columnZona_II.Caption = "Zona II";
+                base.Columns.Add(this.columnZona_III = new DataColumn("ZonaIII", typeof(string)));
+                this.columnZona_III.Caption = "Zona III";
+                base.Columns.Add(this.columnZona_IV = new DataColumn("ZonaIV", typeof(string)));
+                this.columnZona_IV.Caption = "Zona IV";
+                base.Columns.Add(this.columnZona_V = new DataColumn("ZonaV", typeof(string)));
+                this.columnZona_V.Caption = "Zona V";
                 this.columnId.AllowDBNull = false;
             }
         }
@@ -1525,11 +1541,16 @@ namespace EleccionTipoEstudio
                 base.Columns.Add(this.columnId = new DataColumn("Id", typeof(int)));
                 base.Columns.Add(this.columndemandaMinima = new DataColumn("demandaMinima", typeof(string)));
                 base.Columns.Add(this.columndemandaMaxima = new DataColumn("demandaMaxima", typeof(string)));
-                base.Columns.Add(this.columnZona_I = new DataColumn("Zona I", typeof(string)));
-                base.Columns.Add(this.columnZona_II = new DataColumn("Zona II", typeof(string)));
-                base.Columns.Add(this.columnZona_III = new DataColumn("Zona III", typeof(string)));
-                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona IV", typeof(string)));
-                base.Columns.Add(this.columnZona_V = new DataColumn("Zona V", typeof(string)));
+                base.Columns.Add(this.columnZona_I = new DataColumn("ZonaI", typeof(string)));
+                this.columnZona_I.Caption = "Zona I";
+                base.Columns.Add(this.columnZona_II = new DataColumn("ZonaII", typeof(string)));
+                this.columnZona_II.Caption = "Zona II";
+                base.Columns.Add(this.columnZona_III = new DataColumn("ZonaIII", typeof(string)));
+                this.columnZona_III.Caption = "Zona III";
+                base.Columns.Add(this.columnZona_IV = new DataColumn("ZonaIV", typeof(string)));
+                this.columnZona_IV.Caption = "Zona IV";
+                base.Columns.Add(this.columnZona_V = new DataColumn("ZonaV", typeof(string)));
+                this.columnZona_V.Caption = "Zona V";
                 this.columnId.AllowDBNull = false;
             }
         }
@@ -1582,11 +1603,16 @@ namespace EleccionTipoEstudio
                 base.Columns.Add(this.columnId = new DataColumn("Id", typeof(int)));
                 base.Columns.Add(this.columndemandaMinima = new DataColumn("demandaMinima", typeof(string)));
                 base.Columns.Add(this.columndemandaMaxima = new DataColumn("demandaMaxima", typeof(string)));
-                base.Columns.Add(this.columnZona_I = new DataColumn("Zona I", typeof(string)));
-                base.Columns.Add(this.columnZona_II = new DataColumn("Zona II", typeof(string)));
-                base.Columns.Add(this.columnZona_III = new DataColumn("Zona III", typeof(string)));
-                base.Columns.Add(this.columnZona_IV = new DataColumn("Zona IV", typeof(string)));
-                base.Columns.Add(this.columnZona_V = new DataColumn("Zona V", typeof(string)));
+                base.Columns.Add(this.columnZona_I = new DataColumn("ZonaI", typeof(string)));
+                this.columnZona_I.Caption = "Zona I";
+                base.Columns.Add(this.columnZona_II = new DataColumn("ZonaII", typeof(string)));
+                this.columnZona_II.Caption = "Zona II";
+                base.Columns.Add(this.columnZona_III = new DataColumn("ZonaIII", typeof(string)));
+                this.columnZona_III.Caption = "Zona III";
+                base.Columns.Add(this.columnZona_IV = new DataColumn("ZonaIV", typeof(string)));
+                this.columnZona_IV.Caption = "Zona IV";
+                base.Columns.Add(this.columnZona_V = new DataColumn("ZonaV", typeof(string)));
+                this.columnZona_V.Caption = "Zona V";
                 this.columnId.AllowDBNull = false;
             }
         }

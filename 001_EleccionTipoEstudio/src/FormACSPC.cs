@@ -1,20 +1,21 @@
-using System.Windows.Forms;
 using EleccionTipoEstudio.com.quatatix.core;
 
 namespace EleccionTipoEstudio
 {
     /// <summary>
-    /// Paso del asistente: demanda de ACS con piscina climatizada.
+    /// Paso del asistente: demanda de ACS de una instalacion con piscina climatizada; despues, la piscina.
     /// </summary>
-    public partial class FormACSPC : Form
+    public class FormACSPC : ACS
     {
-        private DatosTransporte transporte;
-        private int eleccion;
-
-        public FormACSPC(DatosTransporte transporte, int eleccion)
+        public FormACSPC(DatosTransporte transporte, int eleccion) : base(transporte, eleccion)
         {
-            this.transporte = transporte;
-            this.eleccion = eleccion;
+            this.Text = "Demanda de A.C.S. (con piscina climatizada)";
+        }
+
+        protected override void siguientePaso()
+        {
+            ((FormFondo)this.MdiParent).Crearformpiscina(1, this.transporte);
+            this.Close();
         }
     }
 }

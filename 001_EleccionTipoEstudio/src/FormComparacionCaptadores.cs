@@ -271,6 +271,11 @@ namespace EleccionTipoEstudio {
         }
 
         private void buttonComparar_Click(object sender, EventArgs e) {
+            // Without a municipality (none, or the -1 placeholder) there is no climate to size with.
+            if (!(this.comboBoxLocalidad.SelectedItem is Municipio) || ((Municipio)this.comboBoxLocalidad.SelectedItem).Id == -1) {
+                MessageBox.Show("Elija la localidad.");
+                return;
+            }
             // Fresh transport objects on every click, so no result from an earlier comparison
             // carries into this one.
             this.transporte = new DatosTransporte();

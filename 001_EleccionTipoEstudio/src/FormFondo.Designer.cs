@@ -544,9 +544,8 @@ namespace EleccionTipoEstudio
        
         private void FormFondo_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Application.Exit closes this form again: on Mono that re-entry never ended.
-            if (e.CloseReason != CloseReason.ApplicationExitCall)
-                Application.Exit();
+            // Closing this window ends Application.Run by itself. Application.Exit here re-entered
+            // this handler without end on Mono, and tore the MDI windows down mid-close.
         }
 
        

@@ -19,6 +19,11 @@ namespace EleccionTipoEstudio
             this.labelTitulo = new System.Windows.Forms.Label();
             this.labelNuevo = new System.Windows.Forms.Label();
             this.labelAbrir = new System.Windows.Forms.Label();
+            this.labelNombre = new System.Windows.Forms.Label();
+            this.textBoxNombre = new System.Windows.Forms.TextBox();
+            this.labelCliente = new System.Windows.Forms.Label();
+            this.textBoxCliente = new System.Windows.Forms.TextBox();
+            this.buttonSiguiente = new System.Windows.Forms.Button();
             this.panelInicio.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,11 +71,53 @@ namespace EleccionTipoEstudio
             this.labelAbrir.MouseClick += new System.Windows.Forms.MouseEventHandler(this.labelAbrir_MouseClick);
             this.labelAbrir.MouseEnter += new System.EventHandler(this.label_MouseEnter);
             // 
+            // labelNombre
+            // 
+            this.labelNombre.Location = new System.Drawing.Point(20, 30);
+            this.labelNombre.Name = "labelNombre";
+            this.labelNombre.Size = new System.Drawing.Size(130, 20);
+            this.labelNombre.Text = "Nombre del proyecto";
+            // 
+            // textBoxNombre
+            // 
+            this.textBoxNombre.Location = new System.Drawing.Point(155, 27);
+            this.textBoxNombre.Name = "textBoxNombre";
+            this.textBoxNombre.Size = new System.Drawing.Size(220, 20);
+            this.textBoxNombre.TabIndex = 0;
+            // 
+            // labelCliente
+            // 
+            this.labelCliente.Location = new System.Drawing.Point(20, 70);
+            this.labelCliente.Name = "labelCliente";
+            this.labelCliente.Size = new System.Drawing.Size(130, 20);
+            this.labelCliente.Text = "Cliente";
+            // 
+            // textBoxCliente
+            // 
+            this.textBoxCliente.Location = new System.Drawing.Point(155, 67);
+            this.textBoxCliente.Name = "textBoxCliente";
+            this.textBoxCliente.Size = new System.Drawing.Size(220, 20);
+            this.textBoxCliente.TabIndex = 1;
+            // 
+            // buttonSiguiente
+            // 
+            this.buttonSiguiente.Location = new System.Drawing.Point(295, 140);
+            this.buttonSiguiente.Name = "buttonSiguiente";
+            this.buttonSiguiente.Size = new System.Drawing.Size(80, 25);
+            this.buttonSiguiente.TabIndex = 2;
+            this.buttonSiguiente.Text = "Siguiente";
+            this.buttonSiguiente.Click += new System.EventHandler(this.buttonSiguiente_Click);
+            // 
             // FormProyecto
             // 
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(400, 190);
             this.Controls.Add(this.panelInicio);
+            this.Controls.Add(this.labelNombre);
+            this.Controls.Add(this.textBoxNombre);
+            this.Controls.Add(this.labelCliente);
+            this.Controls.Add(this.textBoxCliente);
+            this.Controls.Add(this.buttonSiguiente);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "FormProyecto";
             this.Text = "Proyecto";
@@ -82,5 +129,10 @@ namespace EleccionTipoEstudio
         private System.Windows.Forms.Label labelTitulo;
         private System.Windows.Forms.Label labelNuevo;
         private System.Windows.Forms.Label labelAbrir;
+        private System.Windows.Forms.Label labelNombre;
+        private System.Windows.Forms.TextBox textBoxNombre;
+        private System.Windows.Forms.Label labelCliente;
+        private System.Windows.Forms.TextBox textBoxCliente;
+        private System.Windows.Forms.Button buttonSiguiente;
     }
 }

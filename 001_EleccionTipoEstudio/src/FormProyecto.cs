@@ -24,6 +24,9 @@ namespace EleccionTipoEstudio
             this.indiceProyecto = i;
             this.Name = "FormProyecto" + i;
             this.panelInicio.Visible = false;
+            DatosTransporte transporte = (DatosTransporte)FormFondo.Proyectos.Proyectos[i];
+            this.textBoxNombre.Text = transporte.nombreProyecto;
+            this.textBoxCliente.Text = transporte.cliente;
         }
 
         /// <summary>Nuevo proyecto: un estudio nuevo entre los abiertos, y su primera ventana.</summary>
@@ -32,6 +35,20 @@ namespace EleccionTipoEstudio
             DatosTransporte transporte = new DatosTransporte();
             FormFondo.Proyectos.Proyectos.Add(transporte);
             ((FormFondo)this.MdiParent).CrearNuevasVentanas(FormFondo.Proyectos.Proyectos.Count - 1, transporte);
+        }
+
+        /// <summary>Siguiente: nombre y cliente del estudio, y el paso de la localidad.</summary>
+        private void buttonSiguiente_Click(object sender, EventArgs e)
+        {
+            if (!Validaciones.comprobarNoVacio(Validaciones.comprobarNoVacio(true, this.textBoxNombre.Text), this.textBoxCliente.Text))
+            {
+                new FormError("Introduzca el nombre del proyecto y el cliente").Show();
+                return;
+            }
+            DatosTransporte transporte = (DatosTransporte)FormFondo.Proyectos.Proyectos[this.indiceProyecto];
+            transporte.nombreProyecto = this.textBoxNombre.Text;
+            transporte.cliente = this.textBoxCliente.Text;
+            ((FormFondo)this.MdiParent).Crearformlocalidad(transporte);
         }
 
         /// <summary>Abrir proyecto: elegir uno guardado (issue de proyectos, 9).</summary>

@@ -47,6 +47,12 @@ namespace EleccionTipoEstudio
             return true;
         }
 
+        /// <summary>El texto es un numero (no vacio) entre min y max, ambos incluidos.</summary>
+        public static bool comprobarRango(string texto, double min, double max)
+        {
+            return comprobarDouble(comprobarNoVacio(true, texto), texto) && new Validaciones().ComprobarMargenDouble(min, max, Convert.ToDouble(texto));
+        }
+
         public static bool IsValidDouble(string strIn){
             bool res = true;
             double n = 0;

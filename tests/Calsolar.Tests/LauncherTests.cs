@@ -59,6 +59,8 @@ namespace Calsolar.Tests
         {
             using (Carpeta("2.3.3"))
             {
+                // Project 2 as an older version saved it.
+                Ejecutar("calsolar2.mdb", "update Proyecto set idPais=null, idProvincia=null, cobertura=null, coberturaPiscina=null, CTE=null where idProyecto='2'");
                 StringWriter salida = new StringWriter();
                 TextWriter consola = Console.Out;
                 Console.SetOut(salida);

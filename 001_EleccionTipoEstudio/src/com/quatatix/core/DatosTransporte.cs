@@ -34,6 +34,14 @@ namespace EleccionTipoEstudio.com.quatatix.core
         public bool esBorrable;
         public double[] temperaturaAguaRed = new double[12];
         public double[] temperaturaExterior = new double[12];
+        public double latitud;
+        public string zona = "";
+        /// <summary>Radiacion global diaria sobre horizontal (MJ/m2 dia), humedad (%) y viento (m/s) de cada mes.</summary>
+        public double[] radiacion = new double[12];
+        public double[] humedad = new double[12];
+        public double[] viento = new double[12];
+        /// <summary>Codigo de la imagen de la solucion elegida (1_1_1 ...).</summary>
+        public string codigoSolucion = "";
 
         // demanda
         public string consumo = "";
@@ -43,6 +51,10 @@ namespace EleccionTipoEstudio.com.quatatix.core
         public double[] energiaACS = new double[12];
         public double porcentajeCobertura;
         public double porcentajeCoberturaPiscina;
+        public int tipoEdificio;
+        public double unidades;
+        /// <summary>Cobertura minima que exige el CTE (%).</summary>
+        public double coberturaCTE;
 
         // piscina
         public int tipoPiscina;
@@ -54,11 +66,22 @@ namespace EleccionTipoEstudio.com.quatatix.core
         public double temperaturaDeseada;
         public double temperaturaMaxima;
         public double[] usoPiscinaDescubierta = new double[12];
+        /// <summary>Agua renovada cada dia (% del volumen).</summary>
+        public double renovacion;
+        /// <summary>Demanda y perdidas mensuales de la piscina (MJ).</summary>
+        public double[] energiaPiscina = new double[12];
+        public double[] perdidasEvaporacion = new double[12];
+        public double[] perdidasRadiacion = new double[12];
+        public double[] perdidasConveccion = new double[12];
+        public double[] perdidasRenovacion = new double[12];
+        public double[] gananciasPiscina = new double[12];
+        public double[] fPiscina = new double[12];
 
         // captador
         public int tipoEleccionCaptadores;
         public string modeloCaptador = "";
         public string fabricante = "";
+        public string idCaptador = "";
         /// <summary>0 plastico, 1 plano, 2 vidriado.</summary>
         public int tipo;
         public double coefFr;
@@ -76,11 +99,18 @@ namespace EleccionTipoEstudio.com.quatatix.core
         public string tipoInstalacion = "";
         public double perdidas;
         public double sombras;
+        /// <summary>Perdidas por orientacion e inclinacion (%).</summary>
+        public double perdidasOrientacion;
+        /// <summary>Caudal del circuito primario (l/h m2) y diametro recomendado de la tuberia.</summary>
+        public double caudal;
+        public string diametro = "";
         public double[] radSolarPresentación = new double[12];
         public double[] metrosSobrantes = new double[12];
 
         // acumulacion
         public string acumuladores = "";
+        public string idAcumulador = "";
+        public int cantidadAcumuladores;
         public int[] grupos = new int[4];
         public double volacumulador;
         public double ratioAcumulacion;
