@@ -82,7 +82,10 @@ INSERT INTO edificios VALUES (1, 'Vivienda unifamiliar', 'personas', 30), (2, 'V
   (3, 'Hotel ****', 'camas', 70), (4, 'Residencia (ancianos, estudiantes...)', 'camas', 55), (5, 'Gimnasio', 'usuarios', 25);
 
 INSERT INTO imagenesSoluciones VALUES (1, '25_1.jpg', 'Apoyo centralizado con caldera de gas'),
-  (2, '11_2.jpg', 'Apoyo individual con caldera mixta'), (3, '41_1.jpg', 'Piscina sin apoyo');
+  (2, '11_2.jpg', 'Apoyo individual con caldera mixta'), (3, '41_1.jpg', 'Piscina sin apoyo'),
+  (4, '1_1_1.jpg', 'Interacumulador con apoyo de caldera de gas'), (5, '1_1_2.jpg', 'Interacumulador con resistencia eléctrica'),
+  (6, '1_2_1.jpg', 'Equipo compacto por termosifón'), (7, '2_1_1.jpg', 'Interacumulador e intercambiador de piscina'),
+  (8, '3_1_1.jpg', 'Captadores directos a la depuradora');
 
 INSERT INTO CTEACS VALUES (50, 5000, '30', '30', '50', '60', '70'), (5000, 6000, '30', '30', '55', '65', '70'),
   (6000, 7000, '30', '35', '61', '70', '70'), (7000, 8000, '30', '45', '63', '70', '70'),

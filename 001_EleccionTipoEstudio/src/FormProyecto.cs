@@ -51,9 +51,10 @@ namespace EleccionTipoEstudio
             ((FormFondo)this.MdiParent).Crearformlocalidad(transporte);
         }
 
-        /// <summary>Abrir proyecto: elegir uno guardado (issue de proyectos, 9).</summary>
+        /// <summary>Abrir proyecto: el gestor de proyectos abre el guardado que se elija, en sus resultados.</summary>
         public void labelAbrir_MouseClick(object sender, MouseEventArgs e)
         {
+            new gui.dialog.DialogoGestion().ShowDialog();
         }
 
         private void label_MouseEnter(object sender, EventArgs e)

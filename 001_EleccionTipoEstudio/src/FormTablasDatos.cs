@@ -77,17 +77,17 @@ namespace EleccionTipoEstudio
 
         private void buttonGrafica_Click(object sender, EventArgs e)
         {
-            // mostrarGrafica(); (FormTablasDatos.Salidas.cs, helper O)
+            mostrarGrafica();
         }
 
         private void buttonInformeBasico_Click(object sender, EventArgs e)
         {
-            // generarInformeBasico(); (FormTablasDatos.Salidas.cs, helper O)
+            generarInformeBasico();
         }
 
         private void buttonInformeCompleto_Click(object sender, EventArgs e)
         {
-            // generarInformeCompleto(); (FormTablasDatos.Salidas.cs, helper O)
+            generarInformeCompleto();
         }
     }
 }

@@ -80,6 +80,12 @@ namespace Microsoft.Office.Interop.Word
         public InlineShapes InlineShapes { get { return inlineShapes; } }
         public PageSetup PageSetup { get { return pageSetup; } }
 
+        /// <summary>The text between two offsets.</summary>
+        public Range Range(ref object Start, ref object End)
+        {
+            return new Range(this, (int)Start, (int)End);
+        }
+
         /// <summary>Reads the template: each {nombre} becomes an empty bookmark at that place.</summary>
         internal void Cargar(string plantilla)
         {
@@ -139,6 +145,9 @@ namespace Microsoft.Office.Interop.Word
         {
             this.celda = celda;
         }
+
+        public int Start { get { return inicio; } }
+        public int End { get { return fin; } }
 
         public string Text
         {

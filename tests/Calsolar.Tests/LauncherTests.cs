@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Launcher.com.quatatix.core;
 using Launcher.com.quatatix.persistence;
@@ -105,10 +106,20 @@ namespace Calsolar.Tests
             {
                 if (instaladas == null)
                     File.Delete("calsolar2.mdb");
-                Assert.Equal(esperado, new GestorActualizaciones().comprobarActualizaciones());
+                // The no-database branch calls Application.Exit, which under Mono ends the message
+                // loops of the thread that first showed a window: the call gets a domain of its own.
+                AppDomain dominio = AppDomain.CreateDomain("Launcher", null, AppDomain.CurrentDomain.SetupInformation);
+                dominio.DoCallBack(ComprobarActualizaciones);
+                Assert.Equal(esperado, dominio.GetData("respuesta"));
+                AppDomain.Unload(dominio);
                 if (instaladas == null)
                     Assert.Equal(File.ReadAllBytes(BD1Servida), File.ReadAllBytes("Calsolar2.mdb"));
             }
+        }
+
+        private static void ComprobarActualizaciones()
+        {
+            AppDomain.CurrentDomain.SetData("respuesta", new GestorActualizaciones().comprobarActualizaciones());
         }
 
         [Fact]
@@ -140,18 +151,24 @@ namespace Calsolar.Tests
                 File.Copy(BD1Servida, "BD1.mdb");
                 Ejecutar("BD1.mdb", "insert into municipio values (1, 41, 92, 'Utrera', 37.2, 1, 'V'); insert into radiacion " +
                     "values ('9.2', '12.6', '16.7', '20.7', '24.2', '27.0', '27.5', '24.8', '19.5', '14.1', '10.3', '8.5', 1, 41, 92)");
-                bool tomada;
-                using (Timer cerrarMensajes = new Timer())
+                // On a thread of its own, which closes the message boxes unirTablas shows.
+                bool tomada = false;
+                Thread hilo = new Thread(delegate ()
                 {
-                    cerrarMensajes.Interval = 200;
-                    cerrarMensajes.Tick += delegate
+                    using (System.Windows.Forms.Timer cerrarMensajes = new System.Windows.Forms.Timer())
                     {
-                        foreach (Form f in Application.OpenForms)
-                            if (f.GetType().Name == "MessageBoxForm") { f.Close(); break; }
-                    };
-                    cerrarMensajes.Start();
-                    tomada = new UpdateManager().comprobarBDAct();
-                }
+                        cerrarMensajes.Interval = 200;
+                        cerrarMensajes.Tick += delegate
+                        {
+                            foreach (Form f in Application.OpenForms)
+                                if (f.GetType().Name == "MessageBoxForm") { f.Close(); break; }
+                        };
+                        cerrarMensajes.Start();
+                        tomada = new UpdateManager().comprobarBDAct();
+                    }
+                });
+                hilo.Start();
+                hilo.Join();
 
                 Assert.True(tomada);
                 Assert.False(File.Exists("BD1.mdb"));

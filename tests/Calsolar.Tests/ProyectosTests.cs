@@ -78,18 +78,19 @@ namespace Calsolar.Tests
                 gestor.guardarProyecto(estudio("Camping"));
                 gestor.cerrar();
                 Proyecto[] dos = { new Proyecto(3, "Hotel"), new Proyecto(4, "Camping") };
-                Assert.True(new DialogoExportar().exportar(dos, "dos.cal"));
+                Assert.True(new DialogoExportar().exportar(dos, "dos.exp"));
                 new DialogoBorrar().borrar(new[] { dos[1] });
 
                 DialogoImportar importar = new DialogoImportar();
-                Assert.True(importar.abrirFichero("dos.cal"));
+                Assert.True(importar.abrirFichero("dos.exp"));
+                ((System.Windows.Forms.CheckedListBox)importar.Controls["checkedListBoxProyectos"]).SetItemChecked(0, false);
                 importar.importar();
 
                 gestor = new GestorBD();
-                Assert.Equal(new[] { "Edificio Los Olmos", "Vivienda Pérez", "Hotel", "Hotel", "Camping" },
+                Assert.Equal(new[] { "Edificio Los Olmos", "Vivienda Pérez", "Hotel", "Camping" },
                     Array.ConvertAll(gestor.listaProyectos().ToArray(), p => ((Proyecto)p).Nombre));
-                DatosTransporte vuelto = gestor.cargarProyecto("5");
-                Assert.Equal(5, vuelto.numeroProyecto);
+                DatosTransporte vuelto = gestor.cargarProyecto("4");
+                Assert.Equal(4, vuelto.numeroProyecto);
                 mismosValores(estudio("Camping"), vuelto);
                 gestor.cerrar();
             }
@@ -126,13 +127,13 @@ namespace Calsolar.Tests
                 nueva.Proyectos = gestor.cargarProyectos(new[] { new Proyecto(1, "") });
                 nueva.Version = "" + (gestor.obtenerVersionProyecto() + 1);
                 gestor.cerrar();
-                Assert.True(nueva.Exportar("nueva.cal"));
-                File.WriteAllText("texto.cal", "no es una exportación");
+                Assert.True(nueva.Exportar("nueva.exp"));
+                File.WriteAllText("texto.exp", "no es una exportación");
 
                 DialogoImportar importar = new DialogoImportar();
-                Assert.False(importar.abrirFichero("nueva.cal"));
+                Assert.False(importar.abrirFichero("nueva.exp"));
                 Assert.Equal("Datos importados superiores a la version actual del proyecto", mensaje(importar));
-                Assert.False(importar.abrirFichero("texto.cal"));
+                Assert.False(importar.abrirFichero("texto.exp"));
                 Assert.Equal("El fichero no es una exportación de proyectos.", mensaje(importar));
                 Assert.Empty(((System.Windows.Forms.CheckedListBox)importar.Controls["checkedListBoxProyectos"]).Items);
             }

@@ -8,7 +8,7 @@ namespace EleccionTipoEstudio.gui.dialog
     /// <summary>
     /// Borra de la base de datos los proyectos elegidos.
     /// </summary>
-    public partial class DialogoBorrar : DialogoListaProyectos
+    public class DialogoBorrar : DialogoListaProyectos
     {
         public DialogoBorrar()
         {

@@ -9,7 +9,7 @@ namespace EleccionTipoEstudio.gui.dialog
     /// <summary>
     /// Exporta a un fichero los proyectos elegidos.
     /// </summary>
-    public partial class DialogoExportar : DialogoListaProyectos
+    public class DialogoExportar : DialogoListaProyectos
     {
         public DialogoExportar()
         {
@@ -28,7 +28,7 @@ namespace EleccionTipoEstudio.gui.dialog
                 return;
             }
             SaveFileDialog dialogo = new SaveFileDialog();
-            dialogo.Filter = "Proyectos exportados (*.cal)|*.cal|Todos los ficheros (*.*)|*.*";
+            dialogo.Filter = filtroFicheros;
             if (dialogo.ShowDialog(this) == DialogResult.OK)
             {
                 exportar(lista, dialogo.FileName);

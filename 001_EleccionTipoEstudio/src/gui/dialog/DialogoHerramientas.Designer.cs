@@ -123,7 +123,7 @@ namespace EleccionTipoEstudio.gui.dialog
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(232, 209);
+            this.ClientSize = new System.Drawing.Size(232, 404);
             this.Controls.Add(this.pbBorrar);
             this.Controls.Add(this.pbExportar);
             this.Controls.Add(this.pbImportar);

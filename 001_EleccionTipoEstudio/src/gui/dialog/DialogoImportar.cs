@@ -11,7 +11,7 @@ namespace EleccionTipoEstudio.gui.dialog
     /// Importa los proyectos de un fichero exportado (Fichero, si se da): muestra el veredicto de
     /// ValidadorMigracion y guarda los proyectos elegidos del fichero.
     /// </summary>
-    public partial class DialogoImportar : DialogoListaProyectos
+    public class DialogoImportar : DialogoListaProyectos
     {
         private string fichero = "";
         private ContenedoraMigracion contenedora;
@@ -49,7 +49,7 @@ namespace EleccionTipoEstudio.gui.dialog
         void buttonExaminar_Click(object sender, EventArgs e)
         {
             OpenFileDialog dialogo = new OpenFileDialog();
-            dialogo.Filter = "Proyectos exportados (*.cal)|*.cal|Todos los ficheros (*.*)|*.*";
+            dialogo.Filter = filtroFicheros;
             if (dialogo.ShowDialog(this) == DialogResult.OK)
             {
                 abrirFichero(dialogo.FileName);

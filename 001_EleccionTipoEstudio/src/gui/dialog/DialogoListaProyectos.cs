@@ -16,6 +16,7 @@ namespace EleccionTipoEstudio.gui.dialog
         protected Label labelMensaje;
         protected Button buttonAccion;
         protected Button buttonCerrar;
+        protected const string filtroFicheros = "Proyectos exportados (*.exp)|*.exp|Todos los ficheros (*.*)|*.*";
 
         public DialogoListaProyectos()
         {

@@ -107,10 +107,11 @@ namespace EleccionTipoEstudio.com.quatatix.business
         }
 
         /// <summary>
-        /// Perdidas de la piscina de cada mes (MJ) a la temperatura deseada: evaporacion (formula de
-        /// Carrier con el viento), radiacion al cielo (o a los muros si es cubierta), conveccion, y agua
-        /// renovada calentada desde la de red. La descubierta gana el sol que absorbe su lamina (85 %) y
-        /// solo pide energia los meses en que se usa. energiaPiscina es lo que han de dar los captadores.
+        /// Perdidas de la piscina de cada mes (MJ) a la temperatura deseada: evaporacion (formula de Smith,
+        /// Löf y Jones: W/m2 por kPa de diferencia de presion de vapor, con el viento), radiacion al cielo
+        /// (o a los muros si es cubierta), conveccion, y agua renovada calentada desde la de red. La
+        /// descubierta gana el sol que absorbe su lamina (85 %) y solo pide energia los meses en que se
+        /// usa. energiaPiscina es lo que han de dar los captadores.
         /// </summary>
         public DatosTransporte calcularPerdidasPiscina(DatosTransporte transporte)
         {
@@ -128,7 +129,7 @@ namespace EleccionTipoEstudio.com.quatatix.business
                 double tCielo = cubierta ? ta + 273.15 : 0.0552 * Math.Pow(ta + 273.15, 1.5);
                 double uso = cubierta ? 1 : transporte.usoPiscinaDescubierta[i];
 
-                double evaporacion = s * (0.089 + 0.0782 * viento) * (funciones.presionVapor(tw) - humedad / 100 * funciones.presionVapor(ta)) * 1000 * segundos;
+                double evaporacion = s * (30.6 + 32.1 * viento) * (funciones.presionVapor(tw) - humedad / 100 * funciones.presionVapor(ta)) * segundos;
                 double radiacion = s * 0.95 * 5.67E-08 * (Math.Pow(tw + 273.15, 4) - Math.Pow(tCielo, 4)) * segundos;
                 double conveccion = s * (5.7 + 3.8 * viento) * (tw - ta) * segundos;
                 double renovacion = s * transporte.profundidadMedia * 1000 * transporte.renovacion / 100 * dias * 4.187 * (tw - transporte.temperaturaAguaRed[i]) / 1000;
@@ -164,7 +165,8 @@ namespace EleccionTipoEstudio.com.quatatix.business
                 transporte.fPiscina[i] = transporte.energiaPiscina[i] > 0 ? 100 * transporte.gananciasPiscina[i] / transporte.energiaPiscina[i] : 0;
             }
             double demanda = funciones.calcularSuma(transporte.energiaPiscina);
-            transporte.coberturaMediaPiscina = demanda > 0 ? 100 * funciones.calcularSuma(transporte.gananciasPiscina) / demanda : 0;
+            // Sin demanda no queda nada por cubrir.
+            transporte.coberturaMediaPiscina = demanda > 0 ? 100 * funciones.calcularSuma(transporte.gananciasPiscina) / demanda : 100;
             return transporte;
         }
     }
