@@ -22,7 +22,7 @@ namespace EleccionTipoEstudio
             this.buttonAceptar.Location = new Point(135, 80);
             this.buttonAceptar.Size = new Size(80, 25);
             this.buttonAceptar.Text = "Aceptar";
-            this.buttonAceptar.DialogResult = DialogResult.OK;
+            this.buttonAceptar.Click += delegate { this.Close(); };
             this.AcceptButton = this.buttonAceptar;
             this.ClientSize = new Size(354, 115);
             this.Controls.Add(this.labelMensaje);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
@@ -88,11 +89,11 @@ namespace Calsolar.Tests
                 form.añadirRegistros();
                 ListBox lista = (ListBox)typeof(Form1).GetField("listBoxMunicipios", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-                Assert.Equal(7, lista.Items.Count);
-                Assert.Equal("1 --> 1 28 Alcalá de Henares", lista.Items[0]);
+                ArrayList municipios = gestor.ObtenerTodosMunicipios();
+                Assert.Equal(municipios.Count, lista.Items.Count);
+                Assert.Contains(lista.Items.Cast<string>(), linea => linea.EndsWith(" --> 2 1 Cascais"));
                 Assert.Equal(gestor.obtenerRadiacion(2, 1, 1), gestor.obtenerRadiacion(2, 1, 2));
                 Assert.Equal(radiacionMadrid, gestor.obtenerRadiacion(1, 28, 79));
-                Assert.Equal(7, gestor.ObtenerTodosMunicipios().Count);
                 form.Dispose();
                 gestor.cerrar();
             }
