@@ -79,7 +79,9 @@ INSERT INTO municipio VALUES (1, 28, 79, 'Madrid', 40.4, 657), (1, 28, 5, 'Alcal
   (1, 41, 91, 'Sevilla', 37.4, 7), (1, 41, 38, 'Dos Hermanas', 37.3, 42), (2, 1, 1, 'Lisboa', 38.7, 77);
 
 INSERT INTO edificios VALUES (1, 'Vivienda unifamiliar', 'personas', 30), (2, 'Vivienda multifamiliar', 'personas', 22),
-  (3, 'Hotel ****', 'camas', 70), (4, 'Residencia (ancianos, estudiantes...)', 'camas', 55), (5, 'Gimnasio', 'usuarios', 25);
+  (3, 'Hospital o clínica', 'camas', 55), (4, 'Hotel ****', 'camas', 70), (5, 'Hotel ***', 'camas', 55),
+  (6, 'Residencia (ancianos, estudiantes...)', 'camas', 55), (7, 'Vestuarios / duchas colectivas', 'servicios', 15),
+  (8, 'Escuela', 'alumnos', 3), (9, 'Oficinas', 'personas', 3), (10, 'Gimnasio', 'usuarios', 25);
 
 INSERT INTO imagenesSoluciones VALUES (1, '25_1.jpg', 'Apoyo centralizado con caldera de gas'),
   (2, '11_2.jpg', 'Apoyo individual con caldera mixta'), (3, '41_1.jpg', 'Piscina sin apoyo'),

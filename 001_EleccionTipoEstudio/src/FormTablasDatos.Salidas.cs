@@ -9,7 +9,7 @@ namespace EleccionTipoEstudio
     /// </summary>
     public partial class FormTablasDatos
     {
-        /// <summary>Demanda y aporte solar del estudio (ACS y piscina) de cada mes, en kWh.</summary>
+        /// <summary>Demanda y aporte solar del estudio (ACS y piscina) de cada mes, en MJ como la tabla.</summary>
         public void mostrarGrafica()
         {
             try
@@ -17,8 +17,8 @@ namespace EleccionTipoEstudio
                 double[] demanda = new double[12], aporte = new double[12];
                 for (int i = 0; i < 12; i++)
                 {
-                    demanda[i] = (transporte.energiaACS[i] + transporte.energiaPiscina[i]) / 3.6;
-                    aporte[i] = transporte.gananciasFChart[i] + transporte.gananciasPiscina[i] / 3.6;
+                    demanda[i] = transporte.energiaACS[i] + transporte.energiaPiscina[i];
+                    aporte[i] = transporte.gananciasMensuales[i] + transporte.gananciasPiscina[i];
                 }
                 new FormDiagrama(demanda, aporte, transporte.nombreProyecto).ShowDialog();
             }

@@ -32,6 +32,7 @@ namespace Calsolar.Tests
             for (int i = 0; i < 12; i++)
                 t.consumoMensual[i] = 1000;
             t.tTrabajo = 60;
+            t.tipoEdificio = 2;
             t.idCaptador = "1";
             t.modeloCaptador = "SP-200";
             t.fabricante = "Solartec Ibérica";
@@ -94,8 +95,9 @@ namespace Calsolar.Tests
                 new GestorInforme().guardarEstudio(t);
                 var gbd = new Informe.com.persistence.GestorBD();
                 var p = gbd.cargarProyecto("2");
-                Assert.Equal(new[] { "Bloque Las Acacias", "" + t.cantidad, "" + t.cantidadPiscina, "2", "si", "IV" },
-                    new[] { p.nombre, p.numCaptadoresACS, p.numCaptadoresPiscina, p.tipoEst1, p.CTE, p.zonaCTE });
+                // tipoEst1..4 en la forma con que Informe elige plantilla: ACS y piscina cubierta, multivivienda, centralizada.
+                Assert.Equal(new[] { "Bloque Las Acacias", "" + t.cantidad, "" + t.cantidadPiscina, "2", "2", "1", "5", "si", "IV" },
+                    new[] { p.nombre, p.numCaptadoresACS, p.numCaptadoresPiscina, p.tipoEst1, p.tipoEst2, p.tipoEst3, p.tipoEst4, p.CTE, p.zonaCTE });
                 Assert.Equal((t.energiaACS[0] / 3.6).ToString("F2"), gbd.obtenerDemandaACS(2)[0]);
                 Assert.Equal(t.gananciasFChart[6].ToString("F1"), gbd.obtenerProdACS(2)[6]);
                 Assert.Equal((t.energiaPiscina[0] / 3.6).ToString("F1"), gbd.obtenerDemandaPiscina(2)[0]);

@@ -47,6 +47,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                 foreach (string tabla in tablas)
                     ejecutar("delete from " + tabla + "=?", id);
                 int tipo = t.getTipoSolucion();
+                string[] tipoEst = tiposInforme(t);
                 FuncionesCalsolar funciones = new FuncionesCalsolar();
                 double aporte = funciones.calcularSuma(t.gananciasFChart) + funciones.calcularSuma(t.gananciasPiscina) / 3.6;
                 double radiacion = 0;
@@ -60,8 +61,8 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                     id, t.nombreProyecto, t.cliente, "" + t.comboslocalidad[0], "" + t.comboslocalidad[1], "" + t.comboslocalidad[2],
                     t.nombreSolucion, t.idCaptador, radiacion > 0 ? (100 * aporte / radiacion).ToString("F2") : "0", "" + t.inclinacion,
                     "" + t.acimut, t.tipoInstalacion, "0", t.perdidasOrientacion.ToString("F2"), t.sombras.ToString("F2"), "" + t.cantidad,
-                    "" + t.cantidadPiscina, t.coberturaMedia.ToString("F2"), t.coberturaMediaPiscina.ToString("F2"), "" + t.tipoProyecto[0],
-                    "" + t.tipoProyecto[1], "" + t.tipoProyecto[2], "" + t.tipoProyecto[3], "" + t.tipoProyecto[4], "" + t.tipoProyecto[5],
+                    "" + t.cantidadPiscina, t.coberturaMedia.ToString("F2"), t.coberturaMediaPiscina.ToString("F2"), tipoEst[0],
+                    tipoEst[1], tipoEst[2], tipoEst[3], "" + t.tipoProyecto[4], "" + t.tipoProyecto[5],
                     t.zona, t.tipoInstalacion, t.codigoSolucion == "" ? "" : t.codigoSolucion + ".jpg", t.lugar, t.consumo, "" + t.latitud);
                 mensual(id, "temperaturaAgua", t.temperaturaAguaRed, 1);
                 mensual(id, "temperatura", t.temperaturaExterior, 1);
@@ -109,6 +110,24 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             {
                 con.Close();
             }
+        }
+
+        /// <summary>
+        /// tipoEst1..4 como los lee Informe.exe para elegir la plantilla: 1 ACS, 2 ACS y piscina cubierta, 3 ACS y
+        /// piscina descubierta, 4 solo piscina (tipoEst2 1 cubierta, 2 descubierta); con ACS, tipoEst2 es el edificio
+        /// (1 vivienda unifamiliar, 2 multifamiliar, 3 terciario) y tipoEst3/tipoEst4 la instalacion: en la
+        /// unifamiliar la individual (2), en la multifamiliar la acumulacion centralizada (5; con piscina, tipoEst3 1).
+        /// </summary>
+        private static string[] tiposInforme(DatosTransporte t)
+        {
+            int tipo = t.getTipoSolucion();
+            if (tipo > 3)
+                return new string[] { "4", t.tipoPiscina == 0 ? "1" : "2", "", "" };
+            if (t.tipoEdificio == 1)
+                return new string[] { "" + tipo, "1", "2", "" };
+            if (t.tipoEdificio == 2)
+                return tipo == 1 ? new string[] { "1", "2", "5", "" } : new string[] { "" + tipo, "2", "1", "5" };
+            return new string[] { "" + tipo, "3", "", "" };
         }
 
         /// <summary>Una fila de DatosEstudio: los doce valores del mes divididos por divisor (MJ a kWh: 3.6).</summary>
