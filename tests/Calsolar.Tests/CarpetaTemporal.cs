@@ -39,7 +39,12 @@ namespace Calsolar.Tests
             {
                 string destino = Path.Combine(Ruta, nombre);
                 Directory.CreateDirectory(Path.GetDirectoryName(destino));
-                File.Copy(Path.Combine(CarpetaRun, nombre), destino, true);
+                string origen = Path.Combine(CarpetaRun, nombre);
+                // The run folder's names may differ in case from the ones the code uses.
+                foreach (string f in Directory.GetFiles(Path.GetDirectoryName(origen)))
+                    if (string.Equals(Path.GetFileName(f), Path.GetFileName(origen), StringComparison.OrdinalIgnoreCase))
+                        origen = f;
+                File.Copy(origen, destino, true);
             }
         }
 

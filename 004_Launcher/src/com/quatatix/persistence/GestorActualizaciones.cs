@@ -334,7 +334,7 @@ namespace Launcher.com.quatatix.persistence
                             this.gestorBD.actualizarVersion(versionServidor);
                             this.gestorBD.cerrar();
                             
-                            CompactAccessDB("Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + "calsolar2.mdb", "CalSolar2.mdb");
+                            CompactAccessDB("Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + "calsolar2.mdb", "Calsolar2.mdb");
                         }
                         
                     }
