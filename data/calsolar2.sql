@@ -1,8 +1,8 @@
 -- calsolar2.mdb: the program's database (projects, geography, climate, solutions, building-code
 -- tables, versions), one block a table. Several queries use "select *" and read by position, so
 -- column order matters; what the code reads with GetString is TEXT, GetInt32 INTEGER, GetBoolean
--- BIT (1/0), GetDecimal DECIMAL. Seed: our own small data. The collectors and storage tanks are in
--- the catalogue (catalogo.sql, b57w2k3.sis).
+-- BIT (1/0), GetDecimal DECIMAL; decimals kept as text have a comma (Spanish settings). Seed: our
+-- own small data. The collectors and storage tanks are in the catalogue (catalogo.sql, b57w2k3.sis).
 
 -- Installed versions, whole numbers kept as text: VersionActual (the update line),
 -- VersionAplicacion (program) and VersionDatos (data), compared with the server's Version.xml.
@@ -30,12 +30,12 @@ INSERT INTO municipio VALUES (1, 28, 79, 'Madrid', 40.4, 1, 'IV'), (1, 28, 5, 'A
 CREATE TABLE radiacion (Mes1 TEXT, Mes2 TEXT, Mes3 TEXT, Mes4 TEXT, Mes5 TEXT, Mes6 TEXT, Mes7 TEXT, Mes8 TEXT,
   Mes9 TEXT, Mes10 TEXT, Mes11 TEXT, Mes12 TEXT, idPais INTEGER, idProvincia INTEGER, idMunicipio INTEGER);
 INSERT INTO radiacion VALUES
-  ('6.7', '10.6', '13.6', '18.8', '20.9', '23.5', '26.0', '23.1', '16.9', '11.4', '7.5', '5.9', 1, 28, 79),
-  ('6.5', '10.3', '13.4', '18.5', '20.6', '23.3', '25.8', '22.9', '16.7', '11.1', '7.3', '5.7', 1, 28, 5),
-  ('9.1', '12.5', '16.6', '20.6', '24.1', '26.9', '27.4', '24.7', '19.4', '14.0', '10.2', '8.4', 1, 41, 91),
-  ('9.0', '12.4', '16.5', '20.4', '24.0', '26.7', '27.3', '24.6', '19.3', '13.9', '10.1', '8.3', 1, 41, 38),
-  ('7.4', '10.5', '14.4', '19.2', '22.6', '24.5', '26.0', '23.6', '17.8', '12.4', '8.4', '6.6', 2, 1, 1),
-  ('6.2', '9.9', '13.0', '18.0', '20.3', '23.0', '25.6', '22.6', '16.4', '10.9', '7.0', '5.5', 1, 28, 1001);
+  ('6,7', '10,6', '13,6', '18,8', '20,9', '23,5', '26,0', '23,1', '16,9', '11,4', '7,5', '5,9', 1, 28, 79),
+  ('6,5', '10,3', '13,4', '18,5', '20,6', '23,3', '25,8', '22,9', '16,7', '11,1', '7,3', '5,7', 1, 28, 5),
+  ('9,1', '12,5', '16,6', '20,6', '24,1', '26,9', '27,4', '24,7', '19,4', '14,0', '10,2', '8,4', 1, 41, 91),
+  ('9,0', '12,4', '16,5', '20,4', '24,0', '26,7', '27,3', '24,6', '19,3', '13,9', '10,1', '8,3', 1, 41, 38),
+  ('7,4', '10,5', '14,4', '19,2', '22,6', '24,5', '26,0', '23,6', '17,8', '12,4', '8,4', '6,6', 2, 1, 1),
+  ('6,2', '9,9', '13,0', '18,0', '20,3', '23,0', '25,6', '22,6', '16,4', '10,9', '7,0', '5,5', 1, 28, 1001);
 
 -- Mains water temperature (ºC).
 CREATE TABLE temperaturaAgua (Mes1 TEXT, Mes2 TEXT, Mes3 TEXT, Mes4 TEXT, Mes5 TEXT, Mes6 TEXT, Mes7 TEXT, Mes8 TEXT,
@@ -93,7 +93,7 @@ INSERT INTO edificios VALUES (1, 'Vivienda unifamiliar', 'personas', 30), (2, 'V
 
 -- People per dwelling by number of bedrooms.
 CREATE TABLE ocupacion (dormitorios TEXT, personas TEXT);
-INSERT INTO ocupacion VALUES ('1', '1.5'), ('2', '3'), ('3', '4'), ('4', '6'), ('5', '7'), ('6', '8');
+INSERT INTO ocupacion VALUES ('1', '1,5'), ('2', '3'), ('3', '4'), ('4', '6'), ('5', '7'), ('6', '8');
 
 CREATE TABLE excepciones (codigo TEXT, Exc1 TEXT, Exc2 TEXT, Exc3 TEXT, Exc4 TEXT, Exc5 TEXT, Exc6 TEXT, Exc7 TEXT);
 
@@ -151,8 +151,8 @@ INSERT INTO coberturaPiscina VALUES (1, 0, 999999, '30', '30', '50', '60', '70')
 -- Largest collector area (m²) a kind of installation allows per unit of demand, for low, medium
 -- and high yield (o, m, a).
 CREATE TABLE limitesMaximosTipoInstalacion (tipoInstalacion TEXT, superficieO TEXT, superficieM TEXT, superficieA TEXT);
-INSERT INTO limitesMaximosTipoInstalacion VALUES ('1_1_1', '1.4', '1.2', '1.0'), ('1_1_2', '1.4', '1.2', '1.0'),
-  ('1_2_1', '1.2', '1.0', '0.8'), ('2_1_1', '1.6', '1.4', '1.2'), ('3_1_1', '1.0', '0.8', '0.6');
+INSERT INTO limitesMaximosTipoInstalacion VALUES ('1_1_1', '1,4', '1,2', '1,0'), ('1_1_2', '1,4', '1,2', '1,0'),
+  ('1_2_1', '1,2', '1,0', '0,8'), ('2_1_1', '1,6', '1,4', '1,2'), ('3_1_1', '1,0', '0,8', '0,6');
 
 -- Outdoor pools: shading and wind exposure choices.
 CREATE TABLE DatosPiscinaExterior (Id INTEGER PRIMARY KEY, sombreado TEXT, viento TEXT);
@@ -210,9 +210,9 @@ CREATE TABLE Proyecto (Id INTEGER PRIMARY KEY, idProyecto TEXT, nombre TEXT, cli
   idProvincia TEXT, cobertura TEXT, coberturaPiscina TEXT, CTE TEXT);
 INSERT INTO Proyecto VALUES
   (1, '1', 'Edificio Los Olmos', 'Comunidad de propietarios Los Olmos', '01/06/2026', '79', 'ACS centralizada',
-   '1', '2', '1', '', '', '1', '40', '-10', 'Cubierta plana', '0', '1.2', '3.5', '24', '0', '1', '28', '61.8', '0', 'si'),
+   '1', '2', '1', '', '', '1', '40', '-10', 'Cubierta plana', '0', '1,2', '3,5', '24', '0', '1', '28', '61,8', '0', 'si'),
   (2, '2', 'Vivienda Pérez', 'Ana Pérez', '12/03/2025', '91', 'ACS y piscina cubierta',
-   '2', '1', '', '', '', '1', '35', '0', 'Tejado inclinado', '0', '0.4', '1.0', '2', '6', NULL, NULL, NULL, NULL, NULL);
+   '2', '1', '', '', '', '1', '35', '0', 'Tejado inclinado', '0', '0,4', '1,0', '2', '6', NULL, NULL, NULL, NULL, NULL);
 
 CREATE TABLE ProyectoAcumuladores (Id INTEGER PRIMARY KEY, IdProyecto TEXT, IdAcumulador TEXT, cantidad TEXT);
 INSERT INTO ProyectoAcumuladores VALUES (1, '1', '2', '2'), (2, '2', '1', '1');
@@ -231,12 +231,12 @@ CREATE TABLE ProyectoDatosEstudio (Id INTEGER PRIMARY KEY, IdProyecto TEXT, temp
   ocupacion6 TEXT, nViviendas1 TEXT, nviviendas2 TEXT, nViviendas3 TEXT, nViviendas4 TEXT, nviviendas5 TEXT,
   nviviendas6 TEXT, consumo TEXT);
 INSERT INTO ProyectoDatosEstudio VALUES
-  (1, '1', '60', '2', '0', '1.5', '3', '4', '6', '7', '8', '0', '10', '20', '10', '0', '0', '3740'),
+  (1, '1', '60', '2', '0', '1,5', '3', '4', '6', '7', '8', '0', '10', '20', '10', '0', '0', '3740'),
   (2, '2', '60', '1', '4', '5', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '150');
 
 CREATE TABLE ProyectoPiscina (Id INTEGER PRIMARY KEY, idProyecto TEXT, tipoPiscina TEXT, superficie TEXT,
   profundidad TEXT, manta TEXT, renovacion TEXT, temperatura TEXT, cobertura TEXT, sombreado TEXT);
-INSERT INTO ProyectoPiscina VALUES (1, '2', 'Cubierta', '32', '1.5', 'si', '5', '27', '61.3', '0');
+INSERT INTO ProyectoPiscina VALUES (1, '2', 'Cubierta', '32', '1,5', 'si', '5', '27', '61,3', '0');
 
 CREATE TABLE ProyectoVasoExpansion (Id INTEGER PRIMARY KEY, idProyecto TEXT, caudal TEXT, altura TEXT, longitud TEXT,
   diametro TEXT, intercambiador TEXT, longitudIntercambiador TEXT, tipoUso TEXT, tamanioIntercambiador TEXT,
@@ -247,4 +247,4 @@ INSERT INTO ProyectoVasoExpansion VALUES (1, '1', '50', '12', '40', '28', 'si', 
 -- shares of cells A..D it covers.
 CREATE TABLE puntossombreado (Id INTEGER PRIMARY KEY, idProyecto TEXT, idpunto TEXT, inclinacion TEXT, acimut TEXT,
   A TEXT, B TEXT, C TEXT, D TEXT);
-INSERT INTO puntossombreado VALUES (1, '1', '1', '15', '-30', '0', '0.5', '1', '1');
+INSERT INTO puntossombreado VALUES (1, '1', '1', '15', '-30', '0', '0,5', '1', '1');

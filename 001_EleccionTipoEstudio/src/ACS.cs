@@ -49,7 +49,7 @@ namespace EleccionTipoEstudio
         {
             if (this.comboBoxDormitorios.SelectedItem != null && Validaciones.comprobarRango(this.textBoxViviendas.Text, 0, 100000))
             {
-                double personas = Convert.ToDouble((string)this.ocupaciones[this.comboBoxDormitorios.SelectedItem], System.Globalization.CultureInfo.InvariantCulture);
+                double personas = Convert.ToDouble((string)this.ocupaciones[this.comboBoxDormitorios.SelectedItem]);
                 this.textBoxUnidades.Text = "" + personas * Convert.ToDouble(this.textBoxViviendas.Text);
             }
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Windows.Forms;
 using EleccionTipoEstudio.com.quatatix.core;
 using EleccionTipoEstudio.com.quatatix.business;
@@ -29,9 +28,8 @@ namespace EleccionTipoEstudio
         /// </summary>
         internal static bool leerCampo(TextBox campo, int tipoValidacion, string nombre, double min, double max, out double valor)
         {
-            valor = 0;
+            valor = Validaciones.ConvertirDoubleBBDD(campo.Text);
             bool correcto = Validaciones.ValidarEntrada(campo, tipoValidacion)
-                && double.TryParse(campo.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out valor)
                 && new Validaciones().ComprobarMargenDouble(min, max, valor);
             if (!correcto)
             {

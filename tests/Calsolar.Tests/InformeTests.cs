@@ -64,9 +64,9 @@ namespace Calsolar.Tests
                 string informe = File.ReadAllText(Path.Combine(c.Ruta, "memoria_ACS_multivivienda_CENTRALIZADA.txt"));
                 Assert.Contains("Proyecto: Edificio Los Olmos", informe);
                 // January: the demand stored in MJ, in kWh; the production; the share covered.
-                Assert.Matches(@"Enero\s*\|\s*7279.87\s*\|\s*2446.0\s*\|\s*33.6", informe);
-                Assert.Matches(@"Diciembre\s*\|\s*7279.87\s*\|\s*2293.2\s*\|\s*31.5", informe);
-                Assert.Contains("Producción\t2446\t2846\t3970.6", informe);
+                Assert.Matches(@"Enero\s*\|\s*7279,87\s*\|\s*2446,0\s*\|\s*33,6", informe);
+                Assert.Matches(@"Diciembre\s*\|\s*7279,87\s*\|\s*2293,2\s*\|\s*31,5", informe);
+                Assert.Contains("Producción\t2446\t2846\t3970,6", informe);
                 Assert.DoesNotMatch(@"\{\w+\}", informe);
             }
         }
@@ -83,7 +83,7 @@ namespace Calsolar.Tests
                 Assert.Contains("Zona climática: IV", informe);
                 Assert.Contains("Demanda de ACS: 3740 l/día", informe);
                 Assert.Contains("Contribución solar mínima exigida para ACS: 60 %", informe);
-                Assert.Matches(@"Sombras\s*\|\s*3.5\s*\|\s*10", informe);
+                Assert.Matches(@"Sombras\s*\|\s*3,5\s*\|\s*10", informe);
             }
         }
 

@@ -150,7 +150,7 @@ namespace Calsolar.Tests
                 // The data the update downloaded: one more municipality.
                 File.Copy(BD1Servida, "BD1.mdb");
                 Ejecutar("BD1.mdb", "insert into municipio values (1, 41, 92, 'Utrera', 37.2, 1, 'V'); insert into radiacion " +
-                    "values ('9.2', '12.6', '16.7', '20.7', '24.2', '27.0', '27.5', '24.8', '19.5', '14.1', '10.3', '8.5', 1, 41, 92)");
+                    "values ('9,2', '12,6', '16,7', '20,7', '24,2', '27,0', '27,5', '24,8', '19,5', '14,1', '10,3', '8,5', 1, 41, 92)");
                 // On a thread of its own, which closes the message boxes unirTablas shows.
                 bool tomada = false;
                 Thread hilo = new Thread(delegate ()
@@ -175,7 +175,7 @@ namespace Calsolar.Tests
                 Assert.Equal("2/3/4", Consultar("select VersionActual||'/'||VersionAplicacion||'/'||VersionDatos from parametros"));
                 Assert.Equal("1 2", Consultar("select group_concat(idProyecto, ' ') from Proyecto"));
                 Assert.Equal("1 5 38 79 91 92 1001", Consultar("select group_concat(idmunicipio, ' ') from (select idmunicipio from municipio order by idmunicipio)"));
-                Assert.Equal("9.2 6.2", Consultar("select group_concat(Mes1, ' ') from (select Mes1 from radiacion where idMunicipio in (92, 1001) order by idMunicipio)"));
+                Assert.Equal("9,2 6,2", Consultar("select group_concat(Mes1, ' ') from (select Mes1 from radiacion where idMunicipio in (92, 1001) order by idMunicipio)"));
                 Assert.Equal("5", Consultar("select count(*) from soluciones"));
             }
         }

@@ -167,7 +167,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                 Municipio m = new Municipio(Convert.ToInt32(fila[2]), (string)fila[3]);
                 m.IdPais = Convert.ToInt32(fila[0]);
                 m.IdProvincia = Convert.ToInt32(fila[1]);
-                m.Latitud = Convert.ToSingle(fila[4], CultureInfo.InvariantCulture);
+                m.Latitud = Convert.ToSingle(fila[4]);
                 m.Editable = Convert.ToBoolean(fila[5]);
                 m.Zona = fila[6] as string;
                 lista.Add(m);
@@ -209,7 +209,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             {
                 foreach (object valor in fila)
                 {
-                    valores.Add(Convert.ToDouble(valor, CultureInfo.InvariantCulture));
+                    valores.Add(Convert.ToDouble(valor));
                 }
             }
             return valores;
@@ -233,15 +233,19 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
         }
 
-        /// <summary>La orden que guarda en la tabla los doce valores mensuales de un municipio.</summary>
+        /// <summary>
+        /// La orden que guarda en la tabla los doce valores mensuales de un municipio: en radiacion y
+        /// temperaturaAgua, texto con la coma decimal; en las demas, numeros.
+        /// </summary>
         public string crearInsertDatosMunicipio(string tabla, int idPais, int idProvincia, int idMunicipio, ArrayList valores)
         {
+            bool comoTexto = tabla.Equals(tablasClima[0], StringComparison.OrdinalIgnoreCase) || tabla.Equals(tablasClima[1], StringComparison.OrdinalIgnoreCase);
             string columnas = "insert into " + tabla + " (idPais, idProvincia, idMunicipio";
             string datos = ") values (" + idPais + "," + idProvincia + "," + idMunicipio;
             for (int i = 0; i < 12; i++)
             {
                 columnas += ", Mes" + (i + 1);
-                datos += "," + Convert.ToDouble(valores[i]).ToString(CultureInfo.InvariantCulture);
+                datos += "," + (comoTexto ? "'" + Convert.ToDouble(valores[i]) + "'" : Convert.ToDouble(valores[i]).ToString(CultureInfo.InvariantCulture));
             }
             return columnas + datos + ")";
         }

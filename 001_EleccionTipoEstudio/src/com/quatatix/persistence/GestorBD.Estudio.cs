@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Globalization;
 using EleccionTipoEstudio.com.quatatix.core;
 using EleccionTipoEstudio.com.quatatix.business;
 
@@ -21,7 +20,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             foreach (object[] fila in consultar("select municipio, latitud, zona from municipio where idPais=? and idprovincia=? and idmunicipio=?", pais, provincia, municipio))
             {
                 transporte.lugar = (string)fila[0];
-                transporte.latitud = Convert.ToDouble(fila[1], CultureInfo.InvariantCulture);
+                transporte.latitud = Convert.ToDouble(fila[1]);
                 transporte.zona = fila[2] as string;
             }
             transporte.idPais = "" + pais;
@@ -69,7 +68,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    limites[i] = Convert.ToDouble(fila[i], CultureInfo.InvariantCulture);
+                    limites[i] = Convert.ToDouble(fila[i]);
                 }
             }
             return limites;

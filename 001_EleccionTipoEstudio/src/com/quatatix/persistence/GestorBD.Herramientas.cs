@@ -1,6 +1,5 @@
 using System;
 using System.Data.OleDb;
-using System.Globalization;
 
 namespace EleccionTipoEstudio.com.quatatix.persistence
 {
@@ -21,7 +20,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                 OleDbDataReader reader = command.ExecuteReader();
                 if (reader.Read())
                 {
-                    valorReal = Convert.ToDouble(reader.GetString(0), CultureInfo.InvariantCulture);
+                    valorReal = Convert.ToDouble(reader.GetString(0));
                 }
                 reader.Close();
             }

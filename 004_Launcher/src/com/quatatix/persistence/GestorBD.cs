@@ -149,7 +149,7 @@ namespace Launcher.com.quatatix.persistence
                 reader = command.ExecuteReader();
                 if (reader.Read())
                     for (int i = 0; i < 12; i++)
-                        valores.Add(Convert.ToDouble(reader.GetValue(i), CultureInfo.InvariantCulture));
+                        valores.Add(Convert.ToDouble(reader.GetValue(i)));
             }
             catch (Exception e)
             {
@@ -166,16 +166,18 @@ namespace Launcher.com.quatatix.persistence
         }
 
         /// <summary>
-        /// La orden que guarda en la tabla dada los doce valores mensuales de un municipio.
+        /// La orden que guarda en la tabla dada los doce valores mensuales de un municipio: en
+        /// radiacion y temperaturaAgua, texto con la coma decimal; en las demas, numeros.
         /// </summary>
         public string crearInsertDatosMunicipio(string tabla, int idPais, int idProvincia, int idMunicipio, ArrayList valores)
         {
+            bool comoTexto = tabla == "radiacion" || tabla == "temperaturaAgua";
             string insert = "INSERT INTO " + tabla + " (idPais, idProvincia, idMunicipio";
             string datos = ") VALUES (" + idPais + "," + idProvincia + "," + idMunicipio;
             for (int i = 0; i < 12; i++)
             {
                 insert += ", Mes" + (i + 1);
-                datos += "," + Convert.ToDouble(valores[i]).ToString(CultureInfo.InvariantCulture);
+                datos += "," + (comoTexto ? "'" + Convert.ToDouble(valores[i]) + "'" : Convert.ToDouble(valores[i]).ToString(CultureInfo.InvariantCulture));
             }
             return insert + datos + ")";
         }
