@@ -105,7 +105,8 @@ INSERT INTO diametroVasoExpansion VALUES ('12', '10'), ('15', '13'), ('18', '16'
 -- Recommended pipe diameter (mm) for up to nCaptadores collectors of a model at a flow (l/h m²).
 CREATE TABLE VasoExpansion (captador TEXT, caudal TEXT, nCaptadores INTEGER, diametro TEXT);
 INSERT INTO VasoExpansion VALUES ('1', '50', 2, '15'), ('1', '50', 4, '18'), ('1', '50', 6, '22'), ('1', '50', 10, '28'),
-  ('2', '50', 2, '18'), ('2', '50', 4, '22'), ('2', '50', 8, '28'), ('3', '50', 3, '15'), ('3', '50', 6, '18');
+  ('2', '50', 2, '18'), ('2', '50', 4, '22'), ('2', '50', 8, '28'), ('3', '50', 3, '15'), ('3', '50', 6, '18'),
+  ('4', '50', 2, '15'), ('4', '50', 4, '18'), ('4', '50', 8, '22'), ('4', '50', 12, '28');
 
 -- Building code HE-4: minimum solar contribution (%) for hot water by total daily demand (l/day)
 -- and climate zone; the top band has no upper limit.

@@ -6,7 +6,7 @@
 -- Solar collectors. superficieBruta and areaApertura in m²; coefFr = FR(τα) and coefFrUl = FR·UL
 -- (W/m² K) with their corrections for the f-chart; Eta0, Eta1 (W/m² K), Eta2 (W/m² K²) the
 -- efficiency curve; volumen the fluid it holds (l). vasoExp is a Jet Yes/No: -1 when the
--- collector comes with its expansion vessel.
+-- collector has the data of the expansion-vessel and pipe calculation (VasoExpansion).
 CREATE TABLE captadores (id INTEGER PRIMARY KEY, tipo TEXT, modelo TEXT, fabricante TEXT, superficieBruta TEXT,
   areaApertura TEXT, coefFr TEXT, correccionFr TEXT, coefFrUl TEXT, correccionFrUl TEXT, eficacia TEXT, eficiencia TEXT,
   fr TEXT, Eta0 TEXT, Eta1 TEXT, Eta2 TEXT, volumen TEXT, vasoExp BIT, instalacionesnopermitidas INTEGER,
