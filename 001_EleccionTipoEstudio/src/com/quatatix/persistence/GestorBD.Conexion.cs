@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data.OleDb;
-using System.Globalization;
 using EleccionTipoEstudio.com.quatatix.core;
 using Launcher.com.quatatix.core;
 
@@ -233,21 +232,9 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
         }
 
-        /// <summary>
-        /// La orden que guarda en la tabla los doce valores mensuales de un municipio: en radiacion y
-        /// temperaturaAgua, texto con la coma decimal; en las demas, numeros.
-        /// </summary>
         public string crearInsertDatosMunicipio(string tabla, int idPais, int idProvincia, int idMunicipio, ArrayList valores)
         {
-            bool comoTexto = tabla.Equals(tablasClima[0], StringComparison.OrdinalIgnoreCase) || tabla.Equals(tablasClima[1], StringComparison.OrdinalIgnoreCase);
-            string columnas = "insert into " + tabla + " (idPais, idProvincia, idMunicipio";
-            string datos = ") values (" + idPais + "," + idProvincia + "," + idMunicipio;
-            for (int i = 0; i < 12; i++)
-            {
-                columnas += ", Mes" + (i + 1);
-                datos += "," + (comoTexto ? "'" + Convert.ToDouble(valores[i]) + "'" : Convert.ToDouble(valores[i]).ToString(CultureInfo.InvariantCulture));
-            }
-            return columnas + datos + ")";
+            return Launcher.com.quatatix.persistence.GestorBD.ordenInsertDatosMunicipio(tabla, idPais, idProvincia, idMunicipio, valores);
         }
 
         /// <summary>Borra el municipio y sus datos climaticos.</summary>

@@ -165,13 +165,19 @@ namespace Launcher.com.quatatix.persistence
             return valores;
         }
 
-        /// <summary>
-        /// La orden que guarda en la tabla dada los doce valores mensuales de un municipio: en
-        /// radiacion y temperaturaAgua, texto con la coma decimal; en las demas, numeros.
-        /// </summary>
         public string crearInsertDatosMunicipio(string tabla, int idPais, int idProvincia, int idMunicipio, ArrayList valores)
         {
-            bool comoTexto = tabla == "radiacion" || tabla == "temperaturaAgua";
+            return ordenInsertDatosMunicipio(tabla, idPais, idProvincia, idMunicipio, valores);
+        }
+
+        /// <summary>
+        /// La orden que guarda en la tabla dada los doce valores mensuales de un municipio: en
+        /// radiacion y temperaturaAgua, texto con la coma decimal; en las demas, numeros. La usan
+        /// tambien el programa principal y su gestor de municipios.
+        /// </summary>
+        public static string ordenInsertDatosMunicipio(string tabla, int idPais, int idProvincia, int idMunicipio, ArrayList valores)
+        {
+            bool comoTexto = tabla.Equals("radiacion", StringComparison.OrdinalIgnoreCase) || tabla.Equals("temperaturaAgua", StringComparison.OrdinalIgnoreCase);
             string insert = "INSERT INTO " + tabla + " (idPais, idProvincia, idMunicipio";
             string datos = ") VALUES (" + idPais + "," + idProvincia + "," + idMunicipio;
             for (int i = 0; i < 12; i++)
