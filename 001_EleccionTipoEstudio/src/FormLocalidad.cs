@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using EleccionTipoEstudio.com.quatatix.business;
 using EleccionTipoEstudio.com.quatatix.core;
 using EleccionTipoEstudio.com.quatatix.persistence;
 using Launcher.com.quatatix.core;
@@ -27,10 +28,9 @@ namespace EleccionTipoEstudio
             this.transporte = transporte;
             try
             {
-                string[] meses = { "Ene", "Feb", "Mar", "Abr", "May", "Jun", "Jul", "Ago", "Sep", "Oct", "Nov", "Dic" };
                 for (int i = 0; i < 12; i++)
                 {
-                    this.dataGridViewClima.Columns.Add("Mes" + (i + 1), meses[i]);
+                    this.dataGridViewClima.Columns.Add("Mes" + (i + 1), FuncionesCalsolar.meses[i].Substring(0, 3));
                     this.dataGridViewClima.Columns[i].Width = 48;
                 }
                 for (int i = 0; i < filasClima.Length; i++)

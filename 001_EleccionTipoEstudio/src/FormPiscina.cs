@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using EleccionTipoEstudio.com.quatatix.business;
 using EleccionTipoEstudio.com.quatatix.core;
 
 namespace EleccionTipoEstudio
@@ -22,11 +23,10 @@ namespace EleccionTipoEstudio
             this.descubierta = transporte.tipoPiscina == 1;
             this.labelTipoPiscina.Text = this.descubierta ? "Descubierta" : "Climatizada (cubierta)";
             this.textBoxTemperatura.Text = this.descubierta ? "25" : "27";
-            string[] meses = { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
             for (int mes = 0; mes < 12; mes++)
             {
                 // La descubierta se propone de junio a septiembre.
-                this.checkedListBoxMeses.Items.Add(meses[mes], !this.descubierta || (mes >= 5 && mes <= 8));
+                this.checkedListBoxMeses.Items.Add(FuncionesCalsolar.meses[mes], !this.descubierta || (mes >= 5 && mes <= 8));
             }
             this.checkedListBoxMeses.Enabled = this.descubierta;
         }

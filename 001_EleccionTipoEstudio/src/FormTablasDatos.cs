@@ -44,13 +44,12 @@ namespace EleccionTipoEstudio
             {
                 this.dataGridViewResultados.Columns[this.dataGridViewResultados.Columns.Add(columna, columna)].Width = 90;
             }
-            string[] meses = { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
             for (int i = 0; i < 12; i++)
             {
                 int fila = this.dataGridViewResultados.Rows.Add(this.transporte.radSolarPresentación[i].ToString("F2"),
                     hayACS ? this.transporte.energiaACS[i].ToString("F2") : "", hayACS ? this.transporte.gananciasMensuales[i].ToString("F2") : "", hayACS ? this.transporte.f[i].ToString("F2") : "",
                     hayPiscina ? this.transporte.energiaPiscina[i].ToString("F2") : "", hayPiscina ? this.transporte.gananciasPiscina[i].ToString("F2") : "", hayPiscina ? this.transporte.fPiscina[i].ToString("F2") : "");
-                this.dataGridViewResultados.Rows[fila].HeaderCell.Value = meses[i];
+                this.dataGridViewResultados.Rows[fila].HeaderCell.Value = FuncionesCalsolar.meses[i];
             }
             int total = this.dataGridViewResultados.Rows.Add("",
                 hayACS ? funciones.calcularSuma(this.transporte.energiaACS).ToString("F2") : "", hayACS ? funciones.calcularSuma(this.transporte.gananciasMensuales).ToString("F2") : "",

@@ -1,4 +1,5 @@
 using System;
+using EleccionTipoEstudio.com.quatatix.business;
 using EleccionTipoEstudio.com.quatatix.core;
 using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
@@ -12,8 +13,7 @@ namespace EleccionTipoEstudio
     /// </summary>
     partial class InformeBasico
     {
-        private static readonly string[] meses = { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio",
-            "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
+        private static readonly FuncionesCalsolar funciones = new FuncionesCalsolar();
 
         private Word.Range marcador(Word._Document oDoc, string nombre)
         {
@@ -37,14 +37,6 @@ namespace EleccionTipoEstudio
             for (int i = 0; i < 12; i++)
                 r[i] = mj[i] / 3.6;
             return r;
-        }
-
-        private static double suma(double[] valores)
-        {
-            double s = 0;
-            for (int i = 0; i < 12; i++)
-                s += valores[i];
-            return s;
         }
 
         private static string cobertura(double aporte, double demanda)
@@ -87,8 +79,8 @@ namespace EleccionTipoEstudio
         /// <summary>Por uso: demanda anual, energia solar aportada (lo que se ahorra) y cobertura.</summary>
         private void tablaAhorro(ref Word._Application oWord, ref Word._Document oDoc, DatosTransporte transp)
         {
-            double[] demanda = { tieneACS(transp) ? suma(transp.energiaACS) / 3.6 : 0, tienePiscina(transp) ? suma(transp.energiaPiscina) / 3.6 : 0 };
-            double[] aporte = { tieneACS(transp) ? suma(transp.gananciasFChart) : 0, tienePiscina(transp) ? suma(transp.gananciasPiscina) / 3.6 : 0 };
+            double[] demanda = { tieneACS(transp) ? funciones.calcularSuma(transp.energiaACS) / 3.6 : 0, tienePiscina(transp) ? funciones.calcularSuma(transp.energiaPiscina) / 3.6 : 0 };
+            double[] aporte = { tieneACS(transp) ? funciones.calcularSuma(transp.gananciasFChart) : 0, tienePiscina(transp) ? funciones.calcularSuma(transp.gananciasPiscina) / 3.6 : 0 };
             Word.Table t = oDoc.Tables.Add(marcador(oDoc, "tablaAhorro"), 4, 4, ref oMissing, ref oMissing);
             string[] fila1 = { "Uso", "Demanda anual (kWh)", "Energía ahorrada (kWh)", "Cobertura solar (%)" };
             string[] usos = { "ACS", "Piscina", "Total" };
@@ -129,11 +121,11 @@ namespace EleccionTipoEstudio
             double[] demanda = columnas[columnas.Length - 2], aporte = columnas[columnas.Length - 1];
             for (int m = 0; m < 13; m++)
             {
-                t.Cell(m + 2, 1).Range.Text = m < 12 ? meses[m] : "Año";
+                t.Cell(m + 2, 1).Range.Text = m < 12 ? FuncionesCalsolar.meses[m] : "Año";
                 for (int c = 0; c < columnas.Length; c++)
                     if (m < 12 || c >= columnas.Length - 2)
-                        t.Cell(m + 2, c + 2).Range.Text = (m < 12 ? columnas[c][m] : suma(columnas[c])).ToString("F2");
-                t.Cell(m + 2, cabeceras.Length).Range.Text = m < 12 ? cobertura(aporte[m], demanda[m]) : cobertura(suma(aporte), suma(demanda));
+                        t.Cell(m + 2, c + 2).Range.Text = (m < 12 ? columnas[c][m] : funciones.calcularSuma(columnas[c])).ToString("F2");
+                t.Cell(m + 2, cabeceras.Length).Range.Text = m < 12 ? cobertura(aporte[m], demanda[m]) : cobertura(funciones.calcularSuma(aporte), funciones.calcularSuma(demanda));
             }
         }
 
@@ -159,7 +151,7 @@ namespace EleccionTipoEstudio
             hoja.Cells[3, 1] = "Aporte solar";
             for (int m = 0; m < 12; m++)
             {
-                hoja.Cells[1, m + 2] = meses[m].Substring(0, 3);
+                hoja.Cells[1, m + 2] = FuncionesCalsolar.meses[m].Substring(0, 3);
                 hoja.Cells[2, m + 2] = Math.Round(demanda[m], 2);
                 hoja.Cells[3, m + 2] = Math.Round(aporte[m], 2);
             }

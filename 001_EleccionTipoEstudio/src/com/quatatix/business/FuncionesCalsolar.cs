@@ -8,6 +8,8 @@ namespace EleccionTipoEstudio.com.quatatix.business
     public partial class FuncionesCalsolar
     {
         private static readonly int[] diasMes = { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+        public static readonly string[] meses = { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio",
+            "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
 
         /// <summary>Dias del mes i (0 enero ... 11 diciembre), en un año no bisiesto.</summary>
         public int GetDaysOfMonth(int i)

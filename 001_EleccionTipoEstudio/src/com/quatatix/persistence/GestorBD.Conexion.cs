@@ -81,24 +81,9 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
         public int obtenerUltimoIdProyecto()
         {
             int ultimo = 0;
-            OleDbDataReader reader = null;
-            try
+            foreach (object[] fila in consultar("select idProyecto from Proyecto"))
             {
-                OleDbCommand command = con.CreateCommand();
-                command.CommandText = "select idProyecto from Proyecto";
-                reader = command.ExecuteReader();
-                while (reader.Read())
-                {
-                    ultimo = Math.Max(ultimo, Convert.ToInt32(reader.GetValue(0)));
-                }
-            }
-            catch (Exception e)
-            {
-                Program.logger.DebugException("GestorBD:obtenerUltimoIdProyecto->" + e.ToString(), e);
-            }
-            finally
-            {
-                if (reader != null) reader.Close();
+                ultimo = Math.Max(ultimo, Convert.ToInt32(fila[0]));
             }
             return ultimo;
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 
 namespace EleccionTipoEstudio.com.quatatix.persistence
 {
@@ -11,24 +10,11 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
         /// </summary>
         public double getDiametroReal(string diametro)
         {
-            double valorReal = 0;
-            try
+            foreach (object[] fila in consultar("select valorReal from diametroVasoExpansion where diametro=?", diametro))
             {
-                OleDbCommand command = con.CreateCommand();
-                command.CommandText = "select valorReal from diametroVasoExpansion where diametro=?";
-                command.Parameters.AddWithValue("?", diametro);
-                OleDbDataReader reader = command.ExecuteReader();
-                if (reader.Read())
-                {
-                    valorReal = Convert.ToDouble(reader.GetString(0));
-                }
-                reader.Close();
+                return Convert.ToDouble(fila[0]);
             }
-            catch (Exception e)
-            {
-                Program.logger.DebugException("GestorBD:getDiametroReal->" + e.ToString(), e);
-            }
-            return valorReal;
+            return 0;
         }
     }
 }
