@@ -11,15 +11,13 @@ namespace Microsoft.Office.Interop.Excel
 
     public enum XlChartType
     {
-        xlLine = 4,
         xlColumnClustered = 51,
         xlLineMarkers = 65
     }
 
     public enum XlRowCol
     {
-        xlRows = 1,
-        xlColumns = 2
+        xlRows = 1
     }
 
     public class _Application
@@ -31,7 +29,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Quit()
         {
-            workbooks.Lista.Clear();
         }
     }
 
@@ -41,31 +38,20 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbooks
     {
-        internal readonly ArrayList Lista = new ArrayList();
-
         public Workbook Add(object Template)
         {
-            Workbook w = new Workbook(this);
-            Lista.Add(w);
-            return w;
+            return new Workbook();
         }
     }
 
     public class Workbook
     {
-        private readonly Workbooks libros;
         private readonly Sheets worksheets = new Sheets();
-
-        internal Workbook(Workbooks libros)
-        {
-            this.libros = libros;
-        }
 
         public Sheets Worksheets { get { return worksheets; } }
 
         public void Close(object SaveChanges, object Filename, object RouteWorkbook)
         {
-            libros.Lista.Remove(this);
         }
     }
 
@@ -130,7 +116,7 @@ namespace Microsoft.Office.Interop.Excel
         public object this[object RowIndex, object ColumnIndex]
         {
             get { return Celda(RowIndex, ColumnIndex); }
-            set { Celda(RowIndex, ColumnIndex).Value2 = value is Range ? ((Range)value).Value2 : value; }
+            set { Celda(RowIndex, ColumnIndex).Value2 = value; }
         }
 
         private Range Celda(object fila, object columna)

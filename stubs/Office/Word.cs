@@ -41,19 +41,13 @@ namespace Microsoft.Office.Interop.Word
     {
         internal readonly ArrayList Lista = new ArrayList();
 
-        /// <summary>A new document from the template file (or an empty one if none is given).</summary>
+        /// <summary>A new document from the template file.</summary>
         public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible)
         {
             Document d = new Document();
-            string plantilla = Template as string;
-            if (plantilla != null)
-            {
-                plantilla = plantilla.Replace('\\', '/');
-                d.Cargar(File.ReadAllText(plantilla, Encoding.UTF8));
-                d.Name = Path.GetFileNameWithoutExtension(plantilla);
-            }
-            else
-                d.Name = "Documento" + (Lista.Count + 1);
+            string plantilla = ((string)Template).Replace('\\', '/');
+            d.Cargar(File.ReadAllText(plantilla, Encoding.UTF8));
+            d.Name = Path.GetFileNameWithoutExtension(plantilla);
             Lista.Add(d);
             return d;
         }
@@ -71,7 +65,7 @@ namespace Microsoft.Office.Interop.Word
         {
             bookmarks = new Bookmarks(this);
             tables = new Tables();
-            inlineShapes = new InlineShapes(this);
+            inlineShapes = new InlineShapes();
         }
 
         internal string Name;
@@ -165,16 +159,6 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        public void InsertAfter(string Text)
-        {
-            this.Text = this.Text + Text;
-        }
-
-        public void InsertParagraphAfter()
-        {
-            InsertAfter(Environment.NewLine);
-        }
-
         public object Delete(ref object Unit, ref object Count)
         {
             Text = "";
@@ -234,12 +218,10 @@ namespace Microsoft.Office.Interop.Word
             return marcas.ContainsKey(Name);
         }
 
-        /// <summary>A bookmark by name; \endofdoc is Word's own mark at the end. A missing one throws, as in Word.</summary>
+        /// <summary>A bookmark by name. A missing one throws, as in Word.</summary>
         public Bookmark get_Item(ref object Index)
         {
             string nombre = (string)Index;
-            if (nombre == "\\endofdoc")
-                return new Bookmark(documento, documento.texto.Length, documento.texto.Length);
             Bookmark b = (Bookmark)marcas[nombre];
             if (b == null)
                 throw new ArgumentException("El miembro solicitado de la colección no existe: " + nombre);
@@ -317,21 +299,11 @@ namespace Microsoft.Office.Interop.Word
 
     public class InlineShapes
     {
-        private readonly _Document documento;
-
-        internal InlineShapes(_Document documento)
-        {
-            this.documento = documento;
-        }
-
         /// <summary>A picture at the range: the text keeps its file name.</summary>
         public InlineShape AddPicture(string FileName, ref object LinkToFile, ref object SaveWithDocument, ref object Range)
         {
-            Range donde = Range as Range ?? documento.Bookmarks.get_Item(ref fin).Range;
-            donde.Text = "[Imagen: " + Path.GetFileName(FileName.Replace('\\', '/')) + "]";
+            ((Range)Range).Text = "[Imagen: " + Path.GetFileName(FileName.Replace('\\', '/')) + "]";
             return new InlineShape();
         }
-
-        private object fin = "\\endofdoc";
     }
 }

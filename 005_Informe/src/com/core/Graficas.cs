@@ -145,20 +145,18 @@ namespace Informe.com.core
         {
             try
             {
-                Word.Range r = TextGestor.marcador(documento, nombre);
-                if (r == null)
+                Word.Table t = Tablas.tabla(documento, nombre, 3, "Pérdidas (" + proyecto.tipoInstalacion + ")", "Proyecto (%)", "Máximo (%)");
+                if (t == null)
                     return;
                 ArrayList limites = gbd.getLimitesPerdidas(proyecto.tipoInstalacion);
-                object missObj = System.Reflection.Missing.Value;
-                Word.Table t = documento.Tables.Add(r, 4, 3, ref missObj, ref missObj);
-                string[] filas = { "Pérdidas (" + proyecto.tipoInstalacion + ")", "Orientación e inclinación", "Sombras", "Total" };
+                string[] filas = { "Orientación e inclinación", "Sombras", "Total" };
                 double total = Convert.ToDouble(proyecto.perdidasOrientacion) + Convert.ToDouble(proyecto.perdidasSombreado);
-                string[] valores = { "Proyecto (%)", proyecto.perdidasOrientacion, proyecto.perdidasSombreado, total.ToString("F2") };
-                for (int i = 0; i < 4; i++)
+                string[] valores = { proyecto.perdidasOrientacion, proyecto.perdidasSombreado, total.ToString("F2") };
+                for (int i = 0; i < 3; i++)
                 {
-                    t.Cell(i + 1, 1).Range.Text = filas[i];
-                    t.Cell(i + 1, 2).Range.Text = valores[i];
-                    t.Cell(i + 1, 3).Range.Text = i == 0 ? "Máximo (%)" : (i - 1 < limites.Count ? (string)limites[i - 1] : "");
+                    t.Cell(i + 2, 1).Range.Text = filas[i];
+                    t.Cell(i + 2, 2).Range.Text = valores[i];
+                    t.Cell(i + 2, 3).Range.Text = i < limites.Count ? (string)limites[i] : "";
                 }
             }
             catch (Exception e)

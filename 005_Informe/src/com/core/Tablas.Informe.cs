@@ -17,7 +17,7 @@ namespace Informe.com.core
         /// <summary>
         /// A table at the bookmark, its first row the headings; null when the template lacks it.
         /// </summary>
-        private Word.Table tabla(Word._Document documento, string nombre, int filas, params string[] cabeceras)
+        internal static Word.Table tabla(Word._Document documento, string nombre, int filas, params string[] cabeceras)
         {
             Word.Range r = TextGestor.marcador(documento, nombre);
             if (r == null)
