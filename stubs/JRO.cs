@@ -3,10 +3,8 @@
 // writes a vacuumed copy under the destination's name, which must not exist yet, as with Jet.
 namespace JRO
 {
-    using System;
     using System.Data.OleDb;
     using System.IO;
-    using Mono.Data.Sqlite;
 
     public interface JetEngine
     {
@@ -17,21 +15,16 @@ namespace JRO
     {
         public void CompactDatabase(string SourceConnection, string Destconnection)
         {
-            string origen = OleDbConnection.Fichero(SourceConnection);
             string destino = OleDbConnection.Fichero(Destconnection);
-            if (!File.Exists(origen))
-                throw new OleDbException("No se encuentra el fichero '" + origen + "'", null);
-            if (File.Exists(destino))
-                throw new OleDbException("El fichero '" + destino + "' ya existe", null);
-            using (SqliteConnection con = new SqliteConnection("Data Source=" + origen + ";FailIfMissing=True"))
+            using (OleDbConnection con = new OleDbConnection(SourceConnection))
             {
                 con.Open();
-                using (SqliteCommand comando = con.CreateCommand())
-                {
-                    comando.CommandText = "VACUUM INTO ?";
-                    comando.Parameters.Add(new SqliteParameter { Value = Path.GetFullPath(destino) });
-                    comando.ExecuteNonQuery();
-                }
+                if (File.Exists(destino))
+                    throw new OleDbException("El fichero '" + destino + "' ya existe", null);
+                OleDbCommand comando = con.CreateCommand();
+                comando.CommandText = "VACUUM INTO ?";
+                comando.Parameters.AddWithValue("?", Path.GetFullPath(destino));
+                comando.ExecuteNonQuery();
             }
         }
     }

@@ -48,6 +48,18 @@ namespace Calsolar.Tests
             }
         }
 
+        /// <summary>
+        /// A new folder with the program database and the catalogue, the latter also under the
+        /// name the program reads once it has decoded it (b57w2k3-a.sis).
+        /// </summary>
+        public static CarpetaTemporal ConDatos()
+        {
+            CarpetaTemporal carpeta = new CarpetaTemporal();
+            carpeta.Copiar("calsolar2.mdb", "b57w2k3.sis");
+            File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
+            return carpeta;
+        }
+
         public void Dispose()
         {
             Directory.SetCurrentDirectory(anterior);

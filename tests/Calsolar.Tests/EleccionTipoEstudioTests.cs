@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
@@ -87,7 +86,7 @@ namespace Calsolar.Tests
 
                 Form1 form = new Form1();
                 form.añadirRegistros();
-                ListBox lista = (ListBox)typeof(Form1).GetField("listBoxMunicipios", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                ListBox lista = Programa.Campo<ListBox>(form, "listBoxMunicipios");
 
                 ArrayList municipios = gestor.ObtenerTodosMunicipios();
                 Assert.Equal(municipios.Count, lista.Items.Count);

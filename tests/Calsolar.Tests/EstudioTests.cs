@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -43,10 +42,8 @@ namespace Calsolar.Tests
         [Fact]
         public void UnEstudioDeACSTomaLosCaptadoresQueAlcanzanLaCobertura()
         {
-            using (var c = new CarpetaTemporal())
+            using (CarpetaTemporal.ConDatos())
             {
-                c.Copiar("calsolar2.mdb", "b57w2k3.sis");
-                File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
                 GestorBD gestor = new GestorBD();
                 DatosTransporte t = gestor.cargaDatosComparación(Estudio(gestor, "1", 600));
 
@@ -71,10 +68,8 @@ namespace Calsolar.Tests
         [Fact]
         public void LaPiscinaDescubiertaSeDimensionaAparteYCedeSusCaptadores()
         {
-            using (var c = new CarpetaTemporal())
+            using (CarpetaTemporal.ConDatos())
             {
-                c.Copiar("calsolar2.mdb", "b57w2k3.sis");
-                File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
                 GestorBD gestor = new GestorBD();
                 DatosTransporte t = Estudio(gestor, "3", 600);
                 t.tipoPiscina = 1;
@@ -143,15 +138,13 @@ namespace Calsolar.Tests
         [Fact]
         public void UnCampoRechazadoDetieneSuPaso()
         {
-            using (var c = new CarpetaTemporal())
+            using (CarpetaTemporal.ConDatos())
             {
-                c.Copiar("calsolar2.mdb", "b57w2k3.sis");
-                File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
                 DatosTransporte t = new DatosTransporte();
                 ACS paso = new ACS(t, 0);
-                ComboBox edificio = (ComboBox)typeof(ACS).GetField("comboBoxEdificio", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(paso);
+                ComboBox edificio = Programa.Campo<ComboBox>(paso, "comboBoxEdificio");
                 edificio.SelectedIndex = 0;
-                Assert.Equal("30", ((TextBox)typeof(ACS).GetField("textBoxConsumoUnidad", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(paso)).Text);
+                Assert.Equal("30", Programa.Campo<TextBox>(paso, "textBoxConsumoUnidad").Text);
 
                 typeof(ACS).GetMethod("buttonSiguiente_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(paso, new object[] { null, EventArgs.Empty });
 

@@ -1,21 +1,15 @@
-using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using EleccionTipoEstudio;
 using EleccionTipoEstudio.com.quatatix.business;
 using EleccionTipoEstudio.com.quatatix.core;
 using Xunit;
+using static Calsolar.Tests.Programa;
 
 namespace Calsolar.Tests
 {
     /// <summary>The tools: expansion vessel, heat exchanger and the comparison of two collectors.</summary>
     public class HerramientasTests
     {
-        private static T Campo<T>(Form form, string nombre)
-        {
-            return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         private static void Teclear(Form form, string campo, string texto)
         {
             Campo<TextBox>(form, campo).Text = texto;
@@ -31,14 +25,6 @@ namespace Calsolar.Tests
             }
         }
 
-        private static CarpetaTemporal CarpetaConDatos()
-        {
-            CarpetaTemporal carpeta = new CarpetaTemporal();
-            carpeta.Copiar("calsolar2.mdb", "b57w2k3.sis");
-            File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
-            return carpeta;
-        }
-
         /// <summary>
         /// Six SP-250 (1.8 l each) at 50 l/h m²: the table's 28 mm pipe (26 mm inside), 40 m of it,
         /// 12 m high: 32.0 l of fluid, (32.0 * 0.085 + 1.1 * 10.8) * 6.4 / (5.4 - 1.7) = 25.3 l.
@@ -46,7 +32,7 @@ namespace Calsolar.Tests
         [Fact]
         public void ElVasoSeDimensionaConLoQueTecleaElUsuario()
         {
-            using (CarpetaConDatos())
+            using (CarpetaTemporal.ConDatos())
             using (FormVasoIndependiente form = new FormVasoIndependiente(new DatosTransporte()))
             {
                 form.Show();
@@ -106,7 +92,7 @@ namespace Calsolar.Tests
         [Fact]
         public void LaComparacionDimensionaLosDosCaptadoresConElMotor()
         {
-            using (CarpetaConDatos())
+            using (CarpetaTemporal.ConDatos())
             using (FormComparacionCaptadores form = new FormComparacionCaptadores(new DatosTransporte()))
             {
                 form.Show();

@@ -19,9 +19,8 @@ namespace Calsolar.Tests
         /// <summary>A working folder with the installed versions "actual.aplicacion.datos" (null: as shipped).</summary>
         private static CarpetaTemporal Carpeta(string versiones)
         {
-            CarpetaTemporal c = new CarpetaTemporal();
-            c.Copiar("calsolar2.mdb", "b57w2k3.sis", "rfa.bin");
-            File.Copy("b57w2k3.sis", "b57w2k3-a.sis");
+            CarpetaTemporal c = CarpetaTemporal.ConDatos();
+            c.Copiar("rfa.bin");
             if (versiones != null)
             {
                 string[] v = versiones.Split('.');

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using EleccionTipoEstudio;
 using EleccionTipoEstudio.com.quatatix.business;
 using EleccionTipoEstudio.com.quatatix.core;
@@ -54,14 +55,6 @@ namespace Calsolar.Tests
             return new Procesos().calcularEstudio(t);
         }
 
-        private static double Suma(double[] valores)
-        {
-            double s = 0;
-            foreach (double v in valores)
-                s += v;
-            return s;
-        }
-
         [Fact]
         public void ElInformeBasicoLlevaLaTablaMensualYElAhorro()
         {
@@ -73,7 +66,7 @@ namespace Calsolar.Tests
                 string texto = File.ReadAllText("basico.txt");
                 Assert.Contains("Bloque Las Acacias", texto);
                 Assert.Matches("\\| Enero +\\| 1000.00 +\\| 6.00 +\\| " + (acs.energiaACS[0] / 3.6).ToString("F2") + " +\\| " + acs.gananciasFChart[0].ToString("F2"), texto);
-                Assert.Matches("\\| ACS +\\| " + (Suma(acs.energiaACS) / 3.6).ToString("F2") + " +\\| " + Suma(acs.gananciasFChart).ToString("F2") + " +\\| " + acs.coberturaMedia.ToString("F2"), texto);
+                Assert.Matches("\\| ACS +\\| " + (acs.energiaACS.Sum() / 3.6).ToString("F2") + " +\\| " + acs.gananciasFChart.Sum().ToString("F2") + " +\\| " + acs.coberturaMedia.ToString("F2"), texto);
                 // Sin piscina sobran sus apartados 8 y 9.
                 Assert.DoesNotContain("PISCINA", texto);
 
