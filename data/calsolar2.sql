@@ -273,14 +273,15 @@ INSERT INTO ProyectoDatos VALUES
 
 -- Demand data: temperature of use (ºC), building type (edificios Id), bedrooms, people per
 -- dwelling of 1..6 bedrooms, dwellings of 1..6 bedrooms, daily consumption (l/day). A saved study keeps
--- its number of users in ocupacion1 and zeros in the rest.
+-- the bedrooms it was given in numeroHabitaciones; a block of flats (tipoEdificio 2) given its dwellings
+-- keeps them as nViviendasK with the people of each in ocupacionK, any other building its users in ocupacion1.
 CREATE TABLE ProyectoDatosEstudio (Id INTEGER PRIMARY KEY, IdProyecto TEXT, temperatura TEXT, tipoEdificio TEXT,
   numeroHabitaciones TEXT, ocupacion1 TEXT, ocupacion2 TEXT, ocupacion3 TEXT, ocupacion4 TEXT, ocupacion5 TEXT,
   ocupacion6 TEXT, nViviendas1 TEXT, nviviendas2 TEXT, nViviendas3 TEXT, nViviendas4 TEXT, nviviendas5 TEXT,
   nviviendas6 TEXT, consumo TEXT);
 INSERT INTO ProyectoDatosEstudio VALUES
-  (1, '1', '60', '2', '0', '170', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '3740'),
-  (2, '2', '60', '1', '0', '5', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '150');
+  (1, '1', '60', '2', '3', '0', '0', '4,25', '0', '0', '0', '0', '0', '40', '0', '0', '0', '3740'),
+  (2, '2', '60', '1', '4', '5', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '150');
 
 CREATE TABLE ProyectoPiscina (Id INTEGER PRIMARY KEY, idProyecto TEXT, tipoPiscina TEXT, superficie TEXT,
   profundidad TEXT, manta TEXT, renovacion TEXT, temperatura TEXT, cobertura TEXT, sombreado TEXT);

@@ -78,6 +78,8 @@ namespace EleccionTipoEstudio
             }
             this.transporte.tipoEdificio = ((Edificio)this.comboBoxEdificio.SelectedItem).IdEdificio;
             this.transporte.unidades = Convert.ToDouble(this.textBoxUnidades.Text);
+            this.transporte.dormitorios = this.comboBoxDormitorios.SelectedItem == null ? 0 : Convert.ToInt32(this.comboBoxDormitorios.SelectedItem);
+            this.transporte.viviendas = Validaciones.comprobarRango(this.textBoxViviendas.Text, 0, 100000) ? Convert.ToDouble(this.textBoxViviendas.Text) : 0;
             double consumoDiario = this.transporte.unidades * Convert.ToDouble(this.textBoxConsumoUnidad.Text);
             this.transporte.consumo = "" + consumoDiario;
             for (int i = 0; i < 12; i++)

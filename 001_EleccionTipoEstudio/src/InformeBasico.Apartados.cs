@@ -41,7 +41,7 @@ namespace EleccionTipoEstudio
 
         private static string cobertura(double aporte, double demanda)
         {
-            return demanda > 0 ? (100 * aporte / demanda).ToString("F2") : "0.00";
+            return (demanda > 0 ? 100 * aporte / demanda : 0).ToString("F2");
         }
 
         private void cabecera(ref Word._Application oWord, ref Word._Document oDoc, DatosTransporte transp)

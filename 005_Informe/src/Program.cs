@@ -35,8 +35,9 @@ namespace Informe
                     logger.Debug("Program:Main-> No se pasan argumentos");
                 }	
 				Proyecto p = gbd.cargarProyecto(codProy + "");
-                // A project that is not in Informe.mdb gets no report; the outer handler logs why.
-                if (p.idProyecto == 0)
+                // A project that is not in Informe.mdb (none has an empty tipoEst1; an unsaved study
+                // is there as 0) gets no report; the outer handler logs why.
+                if (p.tipoEst1 == "")
                     throw new ArgumentException("No existe el proyecto " + codProy + " en Informe.mdb");
 
                 

@@ -16,7 +16,7 @@ namespace Calsolar.Tests
     public class InformeTests
     {
         /// <summary>A working folder with what Informe.exe opens; the catalogue as the main program leaves it.</summary>
-        private static CarpetaTemporal Carpeta()
+        internal static CarpetaTemporal Carpeta()
         {
             CarpetaTemporal c = new CarpetaTemporal();
             c.Copiar("Informe.mdb", "bola.png");

@@ -74,7 +74,8 @@ namespace Calsolar.Tests
                 }
                 Assert.Contains("version a actualizar 2.3.4", salida.ToString());
                 Assert.Contains("Proyecto 2 migrado a la version actual", salida.ToString());
-                Assert.Equal("1/41//", Consultar("select idPais||'/'||idProvincia||'/'||cobertura||coberturaPiscina||'/'||CTE from Proyecto where idProyecto='2'"));
+                // Its yearly coverages, from its stored monthly demand and production.
+                Assert.Equal("1/41/67,46/62,82/", Consultar("select idPais||'/'||idProvincia||'/'||replace(printf('%.2f', replace(cobertura, ',', '.'))||'/'||printf('%.2f', replace(coberturaPiscina, ',', '.')), '.', ',')||'/'||CTE from Proyecto where idProyecto='2'"));
             }
         }
 
@@ -137,7 +138,7 @@ namespace Calsolar.Tests
                 new Migrador().migrarDatos();
 
                 Assert.Equal("idPais,idProvincia,cobertura,coberturaPiscina,CTE", Consultar("select group_concat(name) from pragma_table_info('Proyecto') where cid>=21"));
-                Assert.Equal("1:1/28// 2:1/41// 3:", Consultar("select group_concat(idProyecto||':'||ifnull(idPais||'/'||idProvincia||'/'||cobertura||coberturaPiscina||'/'||CTE, ''), ' ') from Proyecto"));
+                Assert.Equal("1:1/28/ 2:1/41/ 3:", Consultar("select group_concat(idProyecto||':'||ifnull(idPais||'/'||idProvincia||'/'||CTE, ''), ' ') from Proyecto"));
             }
         }
 

@@ -20,6 +20,7 @@ namespace Calsolar.Tests
             t.idPais = "1"; t.idProvincia = "41"; t.idLocalidad = "91";
             t.inclinacion = 37.5; t.cantidad = 12; t.coberturaMedia = 64.123456789;
             t.tTrabajo = 60; t.consumo = "3740";
+            t.tipoEdificio = 2; t.dormitorios = 3; t.viviendas = 10; t.unidades = 40;
             t.superficie = 32.5; t.diametro = "28"; t.idAcumulador = "2"; t.cantidadAcumuladores = 2;
             t.coefFr = 0.781; t.porcentajeCobertura = 60; t.fabricante = "Solartec"; t.vasoExpansion = true;
             for (int i = 0; i < 12; i++)
@@ -37,9 +38,9 @@ namespace Calsolar.Tests
             Assert.Equal(a.tipoProyecto, b.tipoProyecto);
             Assert.Equal(new[] { a.idPais, a.idProvincia, a.idLocalidad }, new[] { b.idPais, b.idProvincia, b.idLocalidad });
             Assert.Equal(new[] { 1, 41, 91 }, b.comboslocalidad);
-            Assert.Equal(new[] { a.inclinacion, a.coberturaMedia, a.tTrabajo, a.superficie, a.coefFr, a.porcentajeCobertura },
-                new[] { b.inclinacion, b.coberturaMedia, b.tTrabajo, b.superficie, b.coefFr, b.porcentajeCobertura });
-            Assert.Equal(new[] { a.cantidad, a.cantidadAcumuladores }, new[] { b.cantidad, b.cantidadAcumuladores });
+            Assert.Equal(new[] { a.inclinacion, a.coberturaMedia, a.tTrabajo, a.superficie, a.coefFr, a.porcentajeCobertura, a.unidades, a.viviendas },
+                new[] { b.inclinacion, b.coberturaMedia, b.tTrabajo, b.superficie, b.coefFr, b.porcentajeCobertura, b.unidades, b.viviendas });
+            Assert.Equal(new[] { a.cantidad, a.cantidadAcumuladores, a.tipoEdificio, a.dormitorios }, new[] { b.cantidad, b.cantidadAcumuladores, b.tipoEdificio, b.dormitorios });
             Assert.Equal(new[] { a.consumo, a.diametro, a.idAcumulador, a.fabricante }, new[] { b.consumo, b.diametro, b.idAcumulador, b.fabricante });
             Assert.True(b.vasoExpansion);
             Assert.Equal(a.energiaACS, b.energiaACS);

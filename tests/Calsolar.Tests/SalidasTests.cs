@@ -69,6 +69,7 @@ namespace Calsolar.Tests
                 Assert.Matches("\\| ACS +\\| " + (acs.energiaACS.Sum() / 3.6).ToString("F2") + " +\\| " + acs.gananciasFChart.Sum().ToString("F2") + " +\\| " + acs.coberturaMedia.ToString("F2"), texto);
                 // Sin piscina sobran sus apartados 8 y 9.
                 Assert.DoesNotContain("PISCINA", texto);
+                Assert.Matches("\\| Piscina +\\| 0,00 +\\| 0,00 +\\| 0,00 ", texto);
 
                 DatosTransporte piscina = Estudio("2");
                 new InformeBasico(piscina);
@@ -85,6 +86,10 @@ namespace Calsolar.Tests
                 DatosTransporte t = Estudio("2");
                 // El proyecto 2 ya esta en Informe.mdb con otros datos: el estudio los sustituye.
                 t.numeroProyecto = 2;
+                // Un bloque de 10 viviendas de 3 dormitorios, de 4 personas cada una.
+                t.dormitorios = 3;
+                t.viviendas = 10;
+                t.unidades = 40;
                 new GestorInforme().guardarEstudio(t);
                 var gbd = new Informe.com.persistence.GestorBD();
                 var p = gbd.cargarProyecto("2");
@@ -95,7 +100,26 @@ namespace Calsolar.Tests
                 Assert.Equal(t.gananciasFChart[6].ToString("F1"), gbd.obtenerProdACS(2)[6]);
                 Assert.Equal((t.energiaPiscina[0] / 3.6).ToString("F1"), gbd.obtenerDemandaPiscina(2)[0]);
                 Assert.Equal("32", gbd.cargarPiscina(2).Superficie);
+                Assert.Equal(new object[] { "10", "4" }, new[] { gbd.obtenerViviendasLista("2")[2], gbd.obtenerOcupacionLista("2")[2] });
                 gbd.cerrar();
+            }
+        }
+
+        [Fact]
+        public void UnEstudioSinGuardarDaSuMemoriaConSuOcupacion()
+        {
+            using (CarpetaTemporal c = InformeTests.Carpeta())
+            {
+                DatosTransporte t = Estudio("1");
+                t.dormitorios = 3;
+                t.viviendas = 10;
+                t.unidades = 40;
+                // Sin guardar, el estudio va a Informe.mdb como proyecto 0.
+                new GestorInforme().guardarEstudio(t);
+                Programa.EjecutarMain(typeof(Informe.Program), "0");
+                string informe = File.ReadAllText(Path.Combine(c.Ruta, "memoria_ACS_multivivienda_CENTRALIZADA.txt"));
+                Assert.Contains("ocupación: 40 personas", informe);
+                Assert.Matches(@"\| 3 +\| 10 +\| 4 +\|", informe);
             }
         }
     }

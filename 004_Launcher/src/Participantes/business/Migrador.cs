@@ -7,7 +7,8 @@ namespace Participantes.business
     /// <summary>
     /// Pone al dia los proyectos guardados por una version anterior del programa. Aquella guardaba
     /// en Proyecto hasta captadoresPiscina; la actual anade al final el pais y la provincia del
-    /// municipio, las coberturas y el CTE, y los lee todos como texto.
+    /// municipio, las coberturas y el CTE, y los lee todos como texto. Las coberturas de un proyecto
+    /// migrado salen de sus filas mensuales de ProyectoDatos.
     /// </summary>
     public class Migrador
     {
@@ -34,8 +35,10 @@ namespace Participantes.business
                         continue;
                     }
                     dao.actualizarUbicacion(proyecto[0], ubicacion[0], ubicacion[1]);
-                    for (int i = 2; i < COLUMNAS_NUEVAS.Length; i++)
-                        dao.completarColumna(proyecto[0], COLUMNAS_NUEVAS[i]);
+                    // The yearly coverages, as the current version saves them, from the project's own monthly rows.
+                    dao.completarColumna(proyecto[0], "cobertura", cobertura(dao.sumarDatos(proyecto[0], "gananciasFChart"), dao.sumarDatos(proyecto[0], "DemandaACS") / 3.6));
+                    dao.completarColumna(proyecto[0], "coberturaPiscina", cobertura(dao.sumarDatos(proyecto[0], "ProduccionPiscina"), dao.sumarDatos(proyecto[0], "DemandaPiscina")));
+                    dao.completarColumna(proyecto[0], "CTE", "");
                     Console.WriteLine("Proyecto " + proyecto[0] + " migrado a la version actual");
                 }
             }
@@ -48,6 +51,12 @@ namespace Participantes.business
                 if (dao != null)
                     dao.cerrar();
             }
+        }
+
+        /// <summary>Cobertura anual (%) del aporte sobre la demanda; sin demanda, 0.</summary>
+        private static string cobertura(double aporte, double demanda)
+        {
+            return (demanda > 0 ? 100 * aporte / demanda : 0).ToString("R");
         }
     }
 }

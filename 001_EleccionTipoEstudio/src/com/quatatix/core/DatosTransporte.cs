@@ -53,6 +53,10 @@ namespace EleccionTipoEstudio.com.quatatix.core
         public double porcentajeCoberturaPiscina;
         public int tipoEdificio;
         public double unidades;
+        /// <summary>Dormitorios de cada vivienda (0 si no se eligieron) y numero de viviendas, de los
+        /// que la ventana de ACS saca los usuarios.</summary>
+        public int dormitorios;
+        public double viviendas;
         /// <summary>Cobertura minima que exige el CTE (%).</summary>
         public double coberturaCTE;
 

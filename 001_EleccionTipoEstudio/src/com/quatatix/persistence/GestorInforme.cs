@@ -74,8 +74,8 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                     mensual(id, "consumoACSlitros", t.consumoMensual, 1);
                     mensual(id, "DemandaACS", t.energiaACS, 1);
                     mensual(id, "ProduccionACS", t.gananciasFChart, 1);
-                    ejecutar("insert into ProyectoDatosEstudio (IdProyecto, temperatura, tipoEdificio, ocupacion1, consumo) values (?,?,?,?,?)",
-                        id, "" + t.tTrabajo, "" + t.tipoEdificio, "" + t.unidades, t.consumo);
+                    ejecutar("insert into ProyectoDatosEstudio (IdProyecto, " + GestorBD.columnasEstudio + ") values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                        GestorBD.datosEstudio(id, t));
                 }
                 if (tipo > 1)
                 {

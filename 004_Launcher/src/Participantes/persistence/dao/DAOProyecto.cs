@@ -5,7 +5,7 @@ using System.Data.OleDb;
 namespace Participantes.persistence.dao
 {
     /// <summary>
-    /// Acceso a la tabla Proyecto de calsolar2.mdb para la migracion de proyectos.
+    /// Acceso a las tablas Proyecto y ProyectoDatos de calsolar2.mdb para la migracion de proyectos.
     /// </summary>
     public class DAOProyecto
     {
@@ -81,13 +81,31 @@ namespace Participantes.persistence.dao
             command.ExecuteNonQuery();
         }
 
-        /// <summary>Deja en blanco la columna de los proyectos que no la tienen.</summary>
-        public void completarColumna(string idProyecto, string columna)
+        /// <summary>Pone el valor en la columna del proyecto si no la tiene.</summary>
+        public void completarColumna(string idProyecto, string columna, string valor)
         {
             OleDbCommand command = this.con.CreateCommand();
-            command.CommandText = "UPDATE Proyecto SET " + columna + "='' WHERE " + columna + " is null AND idProyecto=?";
+            command.CommandText = "UPDATE Proyecto SET " + columna + "=? WHERE " + columna + " is null AND idProyecto=?";
+            command.Parameters.AddWithValue("?", valor);
             command.Parameters.AddWithValue("?", idProyecto);
             command.ExecuteNonQuery();
+        }
+
+        /// <summary>Suma de los doce meses de la fila tipoDato del proyecto en ProyectoDatos (0 sin fila).</summary>
+        public double sumarDatos(string idProyecto, string tipoDato)
+        {
+            double suma = 0;
+            OleDbCommand command = this.con.CreateCommand();
+            command.CommandText = "select Mes1, Mes2, Mes3, Mes4, Mes5, Mes6, Mes7, Mes8, Mes9, Mes10, Mes11, Mes12 from ProyectoDatos where codProyecto=? and tipoDato=?";
+            command.Parameters.AddWithValue("?", idProyecto);
+            command.Parameters.AddWithValue("?", tipoDato);
+            OleDbDataReader reader = command.ExecuteReader();
+            if (reader.Read())
+                for (int i = 0; i < 12; i++)
+                    if (!reader.IsDBNull(i) && reader.GetString(i) != "")
+                        suma += Convert.ToDouble(reader.GetString(i));
+            reader.Close();
+            return suma;
         }
     }
 }
