@@ -74,8 +74,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                     mensual(id, "consumoACSlitros", t.consumoMensual, 1);
                     mensual(id, "DemandaACS", t.energiaACS, 1);
                     mensual(id, "ProduccionACS", t.gananciasFChart, 1);
-                    ejecutar("insert into ProyectoDatosEstudio (IdProyecto, " + GestorBD.columnasEstudio + ") values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
-                        GestorBD.datosEstudio(id, t));
+                    ejecutar(GestorBD.insertarEstudio, GestorBD.datosEstudio(id, t));
                 }
                 if (tipo > 1)
                 {
