@@ -8,6 +8,7 @@ using System.Threading;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Collections;
+using System.Globalization;
 namespace EleccionTipoEstudio.com.quatatix.persistence
 {
 	public class GestorActualizaciones
@@ -23,6 +24,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 				"Provider=Microsoft.Jet.OleDb.4.0;Data " +
 					"Source=calsolar2.mdb";		
 				oledbConn.Open();
+				oledbConn.Close();
 				existeBDDCalsolar=true;	
 			}
 			catch(Exception e)
@@ -61,7 +63,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						}
 					}
 					double versionActual=gestorBD.obtenerVersionProyecto();
-					if (Convert.ToDouble(versionActual)<Convert.ToDouble(versionNueva))
+					if (Convert.ToDouble(versionActual)<Convert.ToDouble(versionNueva, CultureInfo.InvariantCulture))
 					{
 						actualizarPrograma();
 					}
@@ -104,7 +106,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						}
 					}
 					double versionActual=gestorBD.obtenerVersionDatos();
-					if (Convert.ToDouble(versionActual)<Convert.ToDouble(versionNueva))
+					if (Convert.ToDouble(versionActual)<Convert.ToDouble(versionNueva, CultureInfo.InvariantCulture))
 					{
 						actualizardatos();
 					}
@@ -127,6 +129,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 			{
 				FileStream fichero;
 				fichero=descargaArchivoURL("http://www.actualizaciones.example/xml", "BD1.mdb", "BD1.mdb");
+				if (fichero==null) return false;
 				unirTablas(fichero);
 				Thread hilo1 = new Thread(new ThreadStart(intercambiar));
 				Thread hilo2 = new Thread(new ThreadStart(Application.Exit));
@@ -137,6 +140,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 			catch(Exception e)
 			{
 				Program.logger.DebugException("GestorActualizaciones->"+e.StackTrace,e);
+				return false;
 			}
 			return true;	
 		}
@@ -195,11 +199,11 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 		/// </summary>
 		private void unirTablas(FileStream fichero)
 		{
+			OleDbConnection conex1 = new OleDbConnection();
+			OleDbConnection conex = new OleDbConnection();
 			try
 			{
-					OleDbConnection conex1 = new OleDbConnection();
 					conex1.ConnectionString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=calsolar2.mdb";
-					OleDbConnection conex = new OleDbConnection();
 						
 					conex.ConnectionString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=BD1.mdb";
 					conex1.Open();
@@ -272,6 +276,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						textoSQL(lector.GetString(25))+"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					cmd1.CommandText="DELETE from ProyectoAcumuladores";
 					cmd1.ExecuteNonQuery();
 					cmd = conex1.CreateCommand();
@@ -290,6 +295,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(3))+"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					cmd1.CommandText="DELETE from ProyectoDatos";
 					cmd1.ExecuteNonQuery();
 					cmd = conex1.CreateCommand();
@@ -331,6 +337,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					cmd1.CommandText="DELETE from ProyectoDatosEstudio";
 					cmd1.ExecuteNonQuery();
 					cmd = conex1.CreateCommand();
@@ -378,6 +385,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					cmd1.CommandText="DELETE from ProyectoPiscina";
 					cmd1.ExecuteNonQuery();
 					cmd = conex1.CreateCommand();
@@ -409,6 +417,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					cmd1.CommandText="DELETE from ProyectoVasoExpansion";
 					cmd1.ExecuteNonQuery();
 					cmd = conex1.CreateCommand();
@@ -441,6 +450,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					cmd1.CommandText="DELETE from puntossombreado";
 					cmd1.ExecuteNonQuery();
 					cmd = conex1.CreateCommand();
@@ -469,6 +479,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"')");
 						cmd1.ExecuteNonQuery();
 					}
+					lector.Close();
 					ArrayList municipios=new ArrayList();
 					ArrayList datosMunicipios= new ArrayList();
 					
@@ -505,8 +516,10 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 					MessageBox.Show("Actualización de tablas realizada con éxito");
 
 			}
-			catch(Exception)
+			finally
 			{
+				conex1.Close();
+				conex.Close();
 			}
 		}
 
