@@ -116,10 +116,12 @@ namespace EleccionTipoEstudio {
             list2.Insert(0, new Pais(-1, "Selecciona  país"));
             this.comboBoxPais.Items.AddRange(list2.ToArray());
             this.comboBoxPais.SelectedIndex = 0;
-            this.comboBoxProvincia.Items.Add(new Municipio(-1, "Selecciona  provincia"));
-            this.comboBoxProvincia.SelectedIndex = 0;
-            this.comboBoxLocalidad.Items.Add(new Municipio(-1, "Selecciona  localidad"));
-            this.comboBoxLocalidad.SelectedIndex = 0;
+            if (this.comboBoxProvincia.Items.Count == 0) {
+                this.comboBoxProvincia.Items.Add(new Provincia(-1, "Selecciona  provincia"));
+                this.comboBoxProvincia.SelectedIndex = 0;
+                this.comboBoxLocalidad.Items.Add(new Municipio(-1, "Selecciona  localidad"));
+                this.comboBoxLocalidad.SelectedIndex = 0;
+            }
             this.comboBoxTipoReferencia.Items.Add("Plano");
             this.comboBoxTipoReferencia.Items.Add("Plástico");
             this.comboBoxTipoReferencia.Items.Add("Vidriado");
@@ -220,7 +222,7 @@ namespace EleccionTipoEstudio {
             this.groupBoxPiscina.Enabled = true;
             this.groupBoxACS.Enabled = true;
             // num takes 1 for ACS only, 2 for either ACS + pool option, and 4 or 5 for pool only.
-            // Only its comparisons with 1 and 3 below matter.
+            // Only its comparisons with 1, 2 and 3 below matter.
             if (this.radioButton1.Checked) {
                 num = 1;
             }
@@ -245,7 +247,7 @@ namespace EleccionTipoEstudio {
             else if ((num > 3) && ((this.numericUpDownSuperficiePiscina.Value > 0M) && (this.numericUpDownProfundidadPiscina.Value > 0M))) {
                 flag3 = true;
             }
-            else if (((this.numericUpDownConsumoACS.Value > 0M) || (this.numericUpDownSuperficiePiscina.Value > 0M)) || (this.numericUpDownProfundidadPiscina.Value > 0M)) {
+            else if ((num == 2) && (((this.numericUpDownConsumoACS.Value > 0M) || (this.numericUpDownSuperficiePiscina.Value > 0M)) || (this.numericUpDownProfundidadPiscina.Value > 0M))) {
                 flag3 = true;
             }
             else {
@@ -259,9 +261,7 @@ namespace EleccionTipoEstudio {
                 // collector has been chosen. labelTipoSD keeps its initial "0" until the catalogue
                 // combo fills it. η, k1, k2, aperture area and collector count of the reference
                 // must also all be above zero.
-                if (((this.refeseleccionado && (this.labelTipoSD.Text != "0")) && ((this.numericUpDownNReferencia.Value > 0M) && (this.numericUpDownk1Referencia.Value > 0M))) && ((this.numericUpDownk2Referencia.Value > 0M) && (this.numericUpDownSuperficiereferencia.Value > 0M) && (this.numericUpDownCantidadCaptadoresReferencia.Value > 0M))) {
-                    this.buttonComparar.Enabled = true;
-                }
+                this.buttonComparar.Enabled = ((this.refeseleccionado && (this.labelTipoSD.Text != "0")) && ((this.numericUpDownNReferencia.Value > 0M) && (this.numericUpDownk1Referencia.Value > 0M))) && ((this.numericUpDownk2Referencia.Value > 0M) && (this.numericUpDownSuperficiereferencia.Value > 0M) && (this.numericUpDownCantidadCaptadoresReferencia.Value > 0M));
             }
             else {
                 this.buttonComparar.Enabled = false;
@@ -606,7 +606,9 @@ namespace EleccionTipoEstudio {
                     this.comboBoxLocalidad.SelectedIndex = 0;
                 }
             }
-            catch (Exception) {
+            catch (Exception ex) {
+                Program.logger.DebugException("FormComparacionCaptadores:comboBox_provincia", ex);
+                MessageBox.Show("Error de lectura de datos");
             }
         }
 

@@ -86,7 +86,7 @@ namespace Calsolar.Tests
 
         /// <summary>
         /// Compare stays off until the demand, the reference collector and a catalogue collector are
-        /// set; then the reference needs the fewest collectors the engine finds to reach the coverage
+        /// set, and goes off again when a reference value goes back to zero; then the reference needs the fewest collectors the engine finds to reach the coverage
         /// typed, and the catalogue collector is sized to the coverage the reference reached.
         /// </summary>
         [Fact]
@@ -113,6 +113,9 @@ namespace Calsolar.Tests
                 Assert.False(comparar.Enabled);
                 Elegir(form, "comboBoxcaptadorSD", "TS-2");
                 Assert.True(comparar.Enabled);
+                Campo<NumericUpDown>(form, "numericUpDownk1Referencia").Value = 0;
+                Assert.False(comparar.Enabled);
+                Campo<NumericUpDown>(form, "numericUpDownk1Referencia").Value = 3.9m;
 
                 comparar.PerformClick();
                 DatosTransporte referencia = Campo<DatosTransporte>(form, "transporte");
