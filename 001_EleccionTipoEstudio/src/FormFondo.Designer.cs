@@ -407,7 +407,7 @@ namespace EleccionTipoEstudio
 
         public void CrearformACSPD( com.quatatix.core.DatosTransporte transporte, int eleccion)
         {
-             FormACSPD formACSPD = new FormACSPD(transporte, 0);
+             FormACSPD formACSPD = new FormACSPD(transporte, eleccion);
             formACSPD.MdiParent = this;
             formACSPD.Show();
         }
@@ -601,12 +601,10 @@ namespace EleccionTipoEstudio
                        "Confirmación de cierre", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    int i = 0;
-                    while (MdiChildren.Length > 1)
+                    foreach (Form hijo in MdiChildren)
                     {
-                        if (MdiChildren[i].Name != "FormProyecto")
-                            MdiChildren[i].Close();
-                        else i++;
+                        if (hijo.Name != "FormProyecto")
+                            hijo.Close();
                     }
                 }
             }	
@@ -751,14 +749,14 @@ namespace EleccionTipoEstudio
                         ServerData.Status = "";
                         gestor.ShowDialog();
                 }
-                ServerData.Status = "";
+                else ServerData.Status = "";
 
 
             }
 
             catch (Exception re)
             {
-                System.Console.Write(re.StackTrace);
+                Program.logger.DebugException("FormFondo:timerListener_Tick->" + re.ToString(), re);
             }
         }
     }

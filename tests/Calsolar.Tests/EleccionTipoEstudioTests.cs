@@ -18,7 +18,7 @@ namespace Calsolar.Tests
     public class EleccionTipoEstudioTests
     {
         /// <summary>
-        /// Start, IPC listener and closing in one test: the listener registers its service once
+        /// Start, IPC listener, Cerrar todo and closing in one test: the listener registers its service once
         /// per process, as the program runs one main window.
         /// </summary>
         [Fact]
@@ -48,6 +48,24 @@ namespace Calsolar.Tests
                     temporal.idLocalidad = "1001";
                     FormFondo.Proyectos.Proyectos.Add(temporal);
                     fondo.Show();
+
+                    // Cerrar todo, confirmed, closes every window, also with the start screen closed.
+                    FormProyecto inicio = (FormProyecto)fondo.MdiChildren[0];
+                    inicio.labelNuevo_MouseClick(null, null);
+                    inicio.labelNuevo_MouseClick(null, null);
+                    fondo.comparaciónDeCaptadoresToolStripMenuItem_Click(null, null);
+                    inicio.Close();
+                    using (Timer confirmar = new Timer { Interval = 200 })
+                    {
+                        confirmar.Tick += delegate
+                        {
+                            foreach (Form f in Application.OpenForms)
+                                if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Yes; break; }
+                        };
+                        confirmar.Start();
+                        Programa.Campo<ToolStripMenuItem>(fondo, "cerrarTodoToolStripMenuItem").PerformClick();
+                    }
+                    Assert.Empty(fondo.MdiChildren);
                     fondo.Close();
 
                     Assert.False(File.Exists("b57w2k3-a.sis"));
