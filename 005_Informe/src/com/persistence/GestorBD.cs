@@ -138,9 +138,9 @@ namespace Informe.com.persistence
             finally
             {
                 // Close runs in finally. If CreateCommand or ExecuteReader threw, resultSet is
-                // still null here and this line throws NullReferenceException out of finally. The
-                // same applies to every method below with this pattern.
-                resultSet.Close();
+                // still null here and there is no reader to close. The same applies to every
+                // method below with this pattern.
+                if (resultSet != null) resultSet.Close();
             }
                 return p;
         }
@@ -174,7 +174,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return result;
         }
@@ -206,7 +206,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return result;
         }
@@ -240,7 +240,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return result;
         }
@@ -272,7 +272,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return result;
         }
@@ -307,7 +307,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return result;
         }
@@ -349,7 +349,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return consumoACS;
         }
@@ -382,7 +382,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return pais;
         }
@@ -416,7 +416,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return provincia;
         }
@@ -448,7 +448,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return temperatura;
         }
@@ -485,7 +485,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return municipio;
         }
@@ -522,7 +522,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return temperaturaAgua;
         }
@@ -556,7 +556,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return TemperaturaAmbiente;
         }
@@ -591,7 +591,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return humedad;
         }
@@ -626,7 +626,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return radiacion;
         }
@@ -661,7 +661,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return radiacionPlano;
         }
@@ -696,7 +696,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return demandaACS;
         }
@@ -733,7 +733,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return prodACS;
         }
@@ -768,7 +768,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return velViento;
         }
@@ -803,7 +803,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return nombre;
         }
@@ -834,7 +834,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return descripcion;
         }
@@ -872,7 +872,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return idAcumuladores;
         } 
@@ -909,7 +909,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return idAcumulador;
         }
@@ -939,7 +939,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
                 return tipo;
         }
@@ -976,7 +976,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return num;
         }
@@ -1012,7 +1012,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return nombre;
         }
@@ -1044,7 +1044,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return superficieNeta;
         }
@@ -1076,7 +1076,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return superficieBruta;
         }
@@ -1107,7 +1107,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return modelo;
         }
@@ -1144,7 +1144,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return eta;
         }
@@ -1180,7 +1180,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return viviendas;
         }
@@ -1216,7 +1216,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
              return ocupacion;
         }
@@ -1250,7 +1250,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
 
             return apoyo;
@@ -1338,7 +1338,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return v;
         }
@@ -1427,7 +1427,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return index;
                 
@@ -1480,7 +1480,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return index;
 
@@ -1519,7 +1519,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return perdidas;
            
@@ -1554,7 +1554,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return z;
 
@@ -1600,7 +1600,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return piscina;
         }
@@ -1636,7 +1636,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return ocupacionPiscina;
         }
@@ -1672,7 +1672,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return demandaPiscina;
         }
@@ -1708,7 +1708,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return datos;
         }
@@ -1742,7 +1742,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return tipo;
         }
@@ -1781,7 +1781,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                result.Close();
+                if (result != null) result.Close();
             }
             return e;
         }
@@ -1814,7 +1814,7 @@ namespace Informe.com.persistence
             }
             finally
             {
-                resultSet.Close();
+                if (resultSet != null) resultSet.Close();
             }
             return result;
         }
