@@ -527,8 +527,8 @@ namespace Informe.com.persistence
             return temperaturaAgua;
         }
         /// <summary>
-        /// Returns the twelve monthly ambient temperatures, from tipoDato 'temperatura'. Any
-        /// exception is swallowed without logging, so the list may come back empty or short.
+        /// Returns the twelve monthly ambient temperatures, from tipoDato 'temperatura'. An
+        /// exception is logged, and the list may come back empty or short.
         /// </summary>
         public System.Collections.ArrayList obtenerTemperaturaAmbiente(int codProyecto)
         {
@@ -551,8 +551,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -563,7 +564,7 @@ namespace Informe.com.persistence
 
 
         /// <summary>
-        /// Returns the twelve monthly humidity values. Exceptions are swallowed silently.
+        /// Returns the twelve monthly humidity values. Exceptions are logged.
         /// </summary>
         public System.Collections.ArrayList obtenerHumedad(int codProyecto)
         {
@@ -586,8 +587,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -598,7 +600,7 @@ namespace Informe.com.persistence
 
         /// <summary>
         /// Returns the twelve monthly radiation values from tipoDato 'radiacion'. Exceptions are
-        /// swallowed silently.
+        /// logged.
         /// </summary>
         public System.Collections.ArrayList obtenerRadiacion(int codProyecto)
         {
@@ -621,8 +623,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -633,7 +636,7 @@ namespace Informe.com.persistence
 
         /// <summary>
         /// Returns the twelve monthly values for tipoDato 'radiacionPlano'. Exceptions are
-        /// swallowed silently.
+        /// logged.
         /// </summary>
         public System.Collections.ArrayList obtenerRadiacionPlano(int codProyecto)
         {
@@ -656,8 +659,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -691,8 +695,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -727,9 +732,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
-
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -739,8 +744,8 @@ namespace Informe.com.persistence
         }
 
         /// <summary>
-        /// Selects only the velViento column, yet the loop reads ordinals 3 to 14. The first
-        /// GetString therefore throws, the exception is swallowed, and the list comes back empty.
+        /// Returns the twelve monthly wind speeds, from tipoDato 'velViento'. Exceptions are
+        /// logged.
         /// </summary>
         public System.Collections.ArrayList obtenerVelocidadViento(int codProyecto)
         {
@@ -750,7 +755,8 @@ namespace Informe.com.persistence
             try
             {
                 comando = con.CreateCommand();
-                comando.CommandText = "select velViento from DatosEstudio where codProyecto='" + codProyecto + "'";
+                comando.CommandText = "select * from DatosEstudio where codProyecto=? and tipoDato='velViento'";
+                comando.Parameters.AddWithValue("@codProyecto", codProyecto + "");
 
                 result = comando.ExecuteReader();
 
@@ -762,9 +768,9 @@ namespace Informe.com.persistence
                     }
                 }
             }
-            catch (Exception )
+            catch (Exception e)
             {
-
+                Program.logger.DebugException("Informes->GestorBD-> " + e.ToString(), e);
             }
             finally
             {
@@ -1391,9 +1397,10 @@ namespace Informe.com.persistence
                     else
                     {
                         // When no band matches a non-empty zone, the row with LimiteMin '20000' is
-                        // used instead, as the top band. The first reader is never closed before
-                        // ExecuteReader runs again on the same command. Only this second reader is
-                        // closed in finally.
+                        // used instead, as the top band. The first reader is closed before
+                        // ExecuteReader runs again on the same command; the second is closed in
+                        // finally.
+                        result.Close();
                         stmt.CommandText = "select * from CTEACS where LimiteMin='20000'";
                         result = stmt.ExecuteReader();
                         if (result.Read())
