@@ -92,6 +92,9 @@ namespace Informe
                 f = new FileInfo("bola1.png");
                 ruta = f.FullName;
                 im.Save(ruta, ImageFormat.Png);
+                imagen.Dispose();
+                p.Dispose();
+                im.Dispose();
               
             }
             catch (Exception e)
