@@ -24,7 +24,7 @@ namespace Informe
             {
                 GestorBD gbd = new GestorBD();
                 // This one Excel instance is passed to every chart method and is closed only once,
-                // after the last chart is drawn.
+                // after the last chart is drawn or when a step throws.
                 xla = new Microsoft.Office.Interop.Excel.ApplicationClass();				
                 //Instanciamos el objeto que va a servir para cargar los textos variables,los bookmarks y los párrafos condicionales
                 object missObj = System.Reflection.Missing.Value;
@@ -97,7 +97,9 @@ namespace Informe
             }
             catch (Exception e)
             {
-                Program.logger.DebugException("Informes->GestorMemoria-> "+e.ToString(), e);
+                Program.logger.ErrorException("Informes->GestorMemoria-> "+e.ToString(), e);
+                if (xla != null)
+                    ((Excel._Application)xla).Quit();
             }
         }
     }

@@ -60,7 +60,7 @@ namespace Informe
             }
             catch (Exception e)
             {
-                Program.logger.DebugException("Informes->MemoriaCTE->"+e.ToString(), e);
+                Program.logger.ErrorException("Informes->MemoriaCTE->"+e.ToString(), e);
             }
         }
         #endregion

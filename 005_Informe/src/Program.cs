@@ -236,7 +236,7 @@ namespace Informe
             }
             catch (Exception e)
             {
-                logger.DebugException("Program:Main->"+e.ToString(), e);
+                logger.ErrorException("Program:Main->"+e.ToString(), e);
             }
         }
     }

@@ -107,9 +107,9 @@ namespace Calsolar.Tests
         }
 
         [Fact]
-        public void UnProyectoQueNoEstaNoDaInformeYQuedaEnElRegistro()
+        public void UnInformeQueNoSeHaceQuedaComoErrorEnElRegistro()
         {
-            MemoryTarget registro = new MemoryTarget { Layout = "${message}" };
+            MemoryTarget registro = new MemoryTarget { Layout = "${level} ${message}" };
             NLog.Config.SimpleConfigurator.ConfigureForTargetLogging(registro, LogLevel.Debug);
             try
             {
@@ -117,9 +117,18 @@ namespace Calsolar.Tests
                 {
                     Programa.EjecutarMain(typeof(Informe.Program), "999");
                     Programa.EjecutarMain(typeof(Informe.Program), "999", "CTE");
+                    // Without its template, or without Informe.mdb.
+                    foreach (string plantilla in Directory.GetFiles(Path.Combine(c.Ruta, "Plantillas")))
+                        File.Delete(plantilla);
+                    Programa.EjecutarMain(typeof(Informe.Program), "1");
+                    Programa.EjecutarMain(typeof(Informe.Program), "1", "CTE");
+                    File.Delete(Path.Combine(c.Ruta, "Informe.mdb"));
+                    Programa.EjecutarMain(typeof(Informe.Program), "1");
 
                     Assert.Empty(Informes(c));
-                    Assert.Equal(2, registro.Logs.Count(l => l.Contains("No existe el proyecto 999")));
+                    Assert.Equal(2, registro.Logs.Count(l => l.StartsWith("Error") && l.Contains("No existe el proyecto 999")));
+                    Assert.Equal(2, registro.Logs.Count(l => l.StartsWith("Error") && l.Contains("FileNotFoundException")));
+                    Assert.Single(registro.Logs, l => l.StartsWith("Error") && l.Contains("No existe el proyecto 1 "));
                 }
             }
             finally
