@@ -20,6 +20,7 @@ namespace Informe
         /// <param name="codProy"></param>
         public void realizarInforme(int codProy, string Ruta)
         {
+            Microsoft.Office.Interop.Word._Application appWord = null;
             try
             {
                 GestorBD gbd = new GestorBD();
@@ -30,7 +31,7 @@ namespace Informe
                 object missObj = System.Reflection.Missing.Value;
 
                 //Instanciamos la clase Application para abrir la aplicación de Word
-                Microsoft.Office.Interop.Word._Application appWord = new Microsoft.Office.Interop.Word.ApplicationClass();
+                appWord = new Microsoft.Office.Interop.Word.ApplicationClass();
                 appWord.Visible = false;
 				Microsoft.Office.Interop.Word._Document documento;
                 // A relative template path resolves against the current working directory, not the
@@ -100,6 +101,10 @@ namespace Informe
                 Program.logger.ErrorException("Informes->GestorMemoria-> "+e.ToString(), e);
                 if (xla != null)
                     ((Excel._Application)xla).Quit();
+                // The hidden Word and its half-built document are closed unsaved.
+                object noGuardar = false;
+                if (appWord != null)
+                    appWord.Quit(ref noGuardar, ref noGuardar, ref noGuardar);
             }
         }
     }

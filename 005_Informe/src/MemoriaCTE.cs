@@ -22,13 +22,14 @@ namespace Informe
         /// <param name="codProy"></param>
         public void realizarInforme(int codProy)
         {
+            Microsoft.Office.Interop.Word._Application appWord = null;
             try
             {
                 //Instanciamos el objeto que va a servir para cargar los textos variables,los bookmarks y los párrafos condicionales
                 //dependiendo de la solución los párrafos que no interesen se pondran a string vacio
                 object missObj = System.Reflection.Missing.Value;
                 //Instanciamos la clase Application para abrir la aplicación de Word
-                Microsoft.Office.Interop.Word._Application appWord = new Microsoft.Office.Interop.Word.ApplicationClass();
+                appWord = new Microsoft.Office.Interop.Word.ApplicationClass();
                 appWord.Visible = false;
                 Microsoft.Office.Interop.Word._Document documento;
                 // This path is relative to the working directory, like the other templates.
@@ -61,6 +62,10 @@ namespace Informe
             catch (Exception e)
             {
                 Program.logger.ErrorException("Informes->MemoriaCTE->"+e.ToString(), e);
+                // The hidden Word and its half-built document are closed unsaved.
+                object noGuardar = false;
+                if (appWord != null)
+                    appWord.Quit(ref noGuardar, ref noGuardar, ref noGuardar);
             }
         }
         #endregion

@@ -31,6 +31,12 @@ namespace Microsoft.Office.Interop.Word
                         d.Escribir();
             }
         }
+
+        /// <summary>Closing Word drops its documents unwritten.</summary>
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+            documents.Lista.Clear();
+        }
     }
 
     public class Application : _Application { }
