@@ -116,7 +116,10 @@ namespace Calsolar.Tests
             }
         }
 
-        /// <summary>A file from a newer version and a file that is no export are refused, and nothing is listed.</summary>
+        /// <summary>
+        /// A file from a newer version, a file that is no export and one whose list holds other
+        /// objects than studies are refused, and nothing is listed.
+        /// </summary>
         [Fact]
         public void ImportarRechazaLoQueNoPuedeAceptar()
         {
@@ -127,14 +130,20 @@ namespace Calsolar.Tests
                 ContenedoraMigracion nueva = new ContenedoraMigracion();
                 nueva.Proyectos = gestor.cargarProyectos(new[] { new Proyecto(1, "") });
                 nueva.Version = "" + (gestor.obtenerVersionProyecto() + 1);
+                ContenedoraMigracion lista = new ContenedoraMigracion();
+                lista.Proyectos.Add(new Proyecto(1, "Edificio Los Olmos"));
+                lista.Version = "" + gestor.obtenerVersionProyecto();
                 gestor.cerrar();
                 Assert.True(nueva.Exportar("nueva.exp"));
+                Assert.True(lista.Exportar("lista.exp"));
                 File.WriteAllText("texto.exp", "no es una exportación");
 
                 DialogoImportar importar = new DialogoImportar();
                 Assert.False(importar.abrirFichero("nueva.exp"));
                 Assert.Equal("Datos importados superiores a la version actual del proyecto", mensaje(importar));
                 Assert.False(importar.abrirFichero("texto.exp"));
+                Assert.Equal("El fichero no es una exportación de proyectos.", mensaje(importar));
+                Assert.False(importar.abrirFichero("lista.exp"));
                 Assert.Equal("El fichero no es una exportación de proyectos.", mensaje(importar));
                 Assert.Empty(((System.Windows.Forms.CheckedListBox)importar.Controls["checkedListBoxProyectos"]).Items);
             }

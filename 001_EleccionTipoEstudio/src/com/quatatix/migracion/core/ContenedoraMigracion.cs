@@ -1,6 +1,7 @@
 using System;
 
 using System.Runtime;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections;
 using System.IO;
@@ -33,10 +34,10 @@ namespace EleccionTipoEstudio.com.quatatix.migracion.core
 
         public bool Exportar(String fichero)
         {
-
+            Stream streamWrite = null;
             try
             {
-                Stream streamWrite = File.Open(fichero, FileMode.Create);
+                streamWrite = File.Open(fichero, FileMode.Create);
                 BinaryFormatter binaryWrite = new BinaryFormatter();
                 binaryWrite.Serialize(streamWrite, this);
                 streamWrite.Close();
@@ -44,6 +45,10 @@ namespace EleccionTipoEstudio.com.quatatix.migracion.core
             catch (Exception e)
             {
                 return false;
+            }
+            finally
+            {
+                if (streamWrite != null) streamWrite.Close();
             }
             return true;
         }
@@ -55,7 +60,7 @@ namespace EleccionTipoEstudio.com.quatatix.migracion.core
 
         public bool Importar(String fichero)
         {
-            
+            Stream streamRead = null;
             try
             {
                 if (fichero.StartsWith("\""))
@@ -64,8 +69,9 @@ namespace EleccionTipoEstudio.com.quatatix.migracion.core
                 }
                 
                 ContenedoraMigracion conte;
-                Stream streamRead = File.Open(fichero, FileMode.Open);
+                streamRead = File.Open(fichero, FileMode.Open);
                 BinaryFormatter binaryRead = new BinaryFormatter();
+                binaryRead.Binder = new TiposExportados();
                 conte = (ContenedoraMigracion)binaryRead.Deserialize(streamRead);
                 streamRead.Close();
                 proyectos = conte.Proyectos;
@@ -77,7 +83,30 @@ namespace EleccionTipoEstudio.com.quatatix.migracion.core
                 Program.logger.Debug("ERROR EN IMPORTAR--->" + e.Message);
                 return false;
             }
+            finally
+            {
+                if (streamRead != null) streamRead.Close();
+            }
             return true;
+        }
+
+        /// <summary>
+        /// Deja leer de un fichero importado solo los tipos que escribe Exportar: la contenedora,
+        /// su lista y los DatosTransporte de los proyectos.
+        /// </summary>
+        private class TiposExportados : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type tipo in new Type[] { typeof(ContenedoraMigracion), typeof(ArrayList), typeof(DatosTransporte) })
+                {
+                    if (tipo.FullName == typeName)
+                    {
+                        return tipo;
+                    }
+                }
+                throw new SerializationException("Tipo no admitido en una exportacion de proyectos: " + typeName);
+            }
         }
 
         public ArrayList obtenerProyectosSeleccionados(Proyecto[] listaSel)
