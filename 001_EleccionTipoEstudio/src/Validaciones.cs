@@ -61,12 +61,12 @@ namespace EleccionTipoEstudio
         }
 
         public static bool IsValidNumber(String strIn){
-            return Regex.IsMatch(strIn, @"\d{1,15}");
+            return Regex.IsMatch(strIn, @"^\d{1,15}$");
         }
 
         public static bool IsValidFecha(String strIn)
         {
-            return Regex.IsMatch(strIn, @"\d{1,2}(\s|-|/|\.|_)\d{1,2}(\s|-|/|\.|_)\d{2,4}");
+            return Regex.IsMatch(strIn, @"^\d{1,2}(\s|-|/|\.|_)\d{1,2}(\s|-|/|\.|_)\d{2,4}$");
         }
 
         /// <summary>

@@ -66,6 +66,15 @@ namespace Calsolar.Tests
         }
 
         [Fact]
+        public void NumeroYFechaHanDeSerTodoElTexto()
+        {
+            Assert.True(Validaciones.IsValidNumber("2024"));
+            Assert.False(Validaciones.IsValidNumber("12a"));
+            Assert.True(Validaciones.IsValidFecha("13/12/2024"));
+            Assert.False(Validaciones.IsValidFecha("13/12/20244"));
+        }
+
+        [Fact]
         public void ValidarEntradaRechazaNegativosYTextoQueNoEsNumero()
         {
             EnEspañol(() =>
