@@ -131,6 +131,20 @@ namespace Calsolar.Tests
             Assert.Equal(100 * f, t.f[0], 6);
             Assert.Equal(carga * f / 3.6, t.gananciasFChart[0], 6);
         }
+        /// <summary>A study with no collector or tank chosen (id "") finds none in the catalogue.</summary>
+        [Fact]
+        public void SinIdNoHayCaptadorNiAcumulador()
+        {
+            using (CarpetaTemporal.ConDatos())
+            {
+                GestorBD gestor = new GestorBD();
+                DatosTransporte t = new DatosTransporte();
+                Assert.Null(gestor.obtenerCaptador(t.idCaptador));
+                Assert.Null(gestor.obtenerAcumulador(t.idAcumulador));
+                gestor.cerrar();
+            }
+        }
+
         /// <summary>
         /// A wizard step refuses an empty field with an error window and keeps the study as it was:
         /// the demand step with no users.

@@ -47,7 +47,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
             return listaEdificios;
@@ -91,7 +91,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
             return tablaOcupaciones;
@@ -143,6 +143,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 
                     // Se obtienen los objetos Captador y Acumulador correspondientes a los codigos de los objetos anteriores.
                     sisCerrado.Panel = this.obtenerCaptador(idPanel);
+                    if (sisCerrado.Panel == null) continue;
                     // The certificates on the system row replace the ones obtenerCaptador read
                     // from the collector catalogue, so the panel shows the certification of this
                     // packaged system.
@@ -164,7 +165,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
@@ -217,6 +218,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 
                     // Se obtienen los objetos Captador y Acumulador correspondientes a los codigos de los objetos anteriores.
                     sisCerrado.Panel = this.obtenerCaptador(idPanel);
+                    if (sisCerrado.Panel == null) continue;
                     sisCerrado.Panel.Certificados = reader.GetString(8);
                     sisCerrado.Deposito = this.obtenerAcumulador(idAcumulador);
                     // Se agrega el objeto SisCerrado a la lista a devolver
@@ -232,7 +234,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
@@ -277,7 +279,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
             return superficies;
@@ -340,7 +342,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
@@ -395,7 +397,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             finally
             {
 
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
             return acumulador;
@@ -441,11 +443,13 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
                 captador.Instalacionesnopermitidas = reader.GetInt32(18);
                 captador.Certificados = reader.GetString(19);
 
-                // Returning here skips any explicit close of the reader.
+                // The reader is closed before the collector is returned.
+                reader.Close();
                 return captador;
             }
             else
             {
+                reader.Close();
                 return null;
             }
 
@@ -483,6 +487,10 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             catch (Exception e)
             {
                 Program.logger.DebugException("GestroBD:obtenerSombreadoViento->" + e.ToString(), e);
+            }
+            finally
+            {
+                reader.Close();
             }
 
 
@@ -540,6 +548,10 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             catch (Exception e)
             {
                 Program.logger.DebugException("GestroBD:obtenerTodosCaptadores->" + e.ToString(), e);
+            }
+            finally
+            {
+                reader.Close();
             }
 
 
@@ -619,7 +631,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             finally
             {
 
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
@@ -662,6 +674,10 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             catch (Exception e)
             {
                 Program.logger.DebugException("GestroBD:getDiametroRecomendado->" + e.ToString(), e);
+            }
+            finally
+            {
+                if (reader != null) reader.Close();
             }
             return diametro;
 
@@ -719,6 +735,10 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             catch (Exception e)
             {
                 Program.logger.DebugException("GestroBD:obtenerTodosCaptadores->" + e.ToString(), e);
+            }
+            finally
+            {
+                reader.Close();
             }
 
 
@@ -785,7 +805,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             finally
             {
 
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
@@ -836,7 +856,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
@@ -986,7 +1006,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
 
             }
 
