@@ -7,9 +7,9 @@ namespace IntercambiadorBDD
     {
         static void Main(string[] args)
         {
-            // Relative paths resolve against the working directory; without the database, nothing
-            // changes.
-            if (File.Exists("./Calsolar2.mdb"))
+            // Relative paths resolve against the working directory; without the database or the
+            // downloaded one, nothing changes.
+            if (File.Exists("./Calsolar2.mdb") && File.Exists("./BD1.mdb"))
             {
                 //Eliminamos Calsolar
                 FileInfo f = new FileInfo("./Calsolar2.ldb");

@@ -22,17 +22,19 @@ namespace Calsolar.Tests
             }
         }
 
-        [Fact]
-        public void SinCalsolar2NoCambiaNada()
+        [Theory]
+        [InlineData("BD1.mdb", "Calsolar2.mdb")]
+        [InlineData("Calsolar2.mdb", "BD1.mdb")]
+        public void ConUnaSolaDeLasDosBasesNoCambiaNada(string presente, string ausente)
         {
             using (var carpeta = new CarpetaTemporal())
             {
-                File.WriteAllBytes("BD1.mdb", new byte[] { 4, 5 });
+                File.WriteAllBytes(presente, new byte[] { 4, 5 });
 
                 Programa.EjecutarMain(typeof(IntercambiadorBDD.Program));
 
-                Assert.True(File.Exists("BD1.mdb"));
-                Assert.False(File.Exists("Calsolar2.mdb"));
+                Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(presente));
+                Assert.False(File.Exists(ausente));
             }
         }
     }
