@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -52,6 +53,26 @@ namespace Calsolar.Tests
         private static string BD1Servida
         {
             get { return Path.Combine(CarpetaTemporal.CarpetaRun, "actualizaciones", "BD1.mdb"); }
+        }
+
+        /// <summary>
+        /// Runs the call on a thread of its own while this one closes the message boxes that it, or
+        /// a thread it starts, shows; returns what the call threw, if anything.
+        /// </summary>
+        private static Exception CerrandoMensajes(ThreadStart llamada)
+        {
+            Exception error = null;
+            Thread hilo = new Thread(delegate ()
+            {
+                try { llamada(); }
+                catch (Exception e) { error = e; }
+            });
+            hilo.Start();
+            while (!hilo.Join(200))
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                    if (f.GetType().Name == "MessageBoxForm")
+                        f.BeginInvoke(new MethodInvoker(f.Close));
+            return error;
         }
 
         [Fact]
@@ -142,33 +163,19 @@ namespace Calsolar.Tests
             }
         }
 
-        [Fact]
-        public void AlTomarBD1SeQuedanLosProyectosYLosMunicipiosDelUsuario()
+        [Theory]
+        [InlineData("2.3.3")]
+        [InlineData("2.3.4")]  // no update applies: the versions stay
+        public void AlTomarBD1SeQuedanLosProyectosYLosMunicipiosDelUsuario(string instaladas)
         {
-            using (Carpeta("2.3.3"))
+            using (Carpeta(instaladas))
             {
                 // The data the update downloaded: one more municipality.
                 File.Copy(BD1Servida, "BD1.mdb");
                 Ejecutar("BD1.mdb", "insert into municipio values (1, 41, 92, 'Utrera', 37.2, 1, 'V'); insert into radiacion " +
                     "values ('9,2', '12,6', '16,7', '20,7', '24,2', '27,0', '27,5', '24,8', '19,5', '14,1', '10,3', '8,5', 1, 41, 92)");
-                // On a thread of its own, which closes the message boxes unirTablas shows.
                 bool tomada = false;
-                Thread hilo = new Thread(delegate ()
-                {
-                    using (System.Windows.Forms.Timer cerrarMensajes = new System.Windows.Forms.Timer())
-                    {
-                        cerrarMensajes.Interval = 200;
-                        cerrarMensajes.Tick += delegate
-                        {
-                            foreach (Form f in Application.OpenForms)
-                                if (f.GetType().Name == "MessageBoxForm") { f.Close(); break; }
-                        };
-                        cerrarMensajes.Start();
-                        tomada = new UpdateManager().comprobarBDAct();
-                    }
-                });
-                hilo.Start();
-                hilo.Join();
+                Assert.Null(CerrandoMensajes(delegate { tomada = new UpdateManager().comprobarBDAct(); }));
 
                 Assert.True(tomada);
                 Assert.False(File.Exists("BD1.mdb"));

@@ -169,8 +169,10 @@ namespace Launcher.com.quatatix.core
 
 		public void actualizarParametrosVersiones()	
 		{
-			// Expects an applicable update; the three numbers are stored as strings.
+			// Without an applicable update nothing is stored; the three numbers are stored as strings.
 			VersionUp version=this.obtenerLaActualizacionCorrecta();
+			if(version==null)
+				return;
 			GestorBD gestor=new GestorBD();
 			gestor.actualizarVersion(""+version.Version);
 			gestor.actualizarVersionAplicacion(""+version.VAplicacion);
