@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using Launcher.com.quatatix.core;
@@ -75,6 +76,16 @@ namespace Calsolar.Tests
             return error;
         }
 
+        /// <summary>rfa.bin pointing the downloads at a folder that serves nothing; Version.xml is still served.</summary>
+        private static void SinDescargas()
+        {
+            DatosActualizador datos = new DatosActualizador();
+            datos.Url = "file://" + Path.GetFullPath("nada");
+            datos.UrlVersion = "file://" + Path.Combine(CarpetaTemporal.CarpetaRun, "actualizaciones", "Version.xml");
+            using (Stream rfa = File.Create("rfa.bin"))
+                new BinaryFormatter().Serialize(rfa, datos);
+        }
+
         [Fact]
         public void ElLanzadorNombraLaActualizacionYMigraLosProyectos()
         {
@@ -121,26 +132,53 @@ namespace Calsolar.Tests
         [InlineData("2.2.3", 1)]  // data first
         [InlineData("2.2.4", 2)]
         [InlineData(null, 1)]     // no database: the served one is fetched in its place
-        public void ComprobarActualizacionesDiceQueHayQueTraer(string instaladas, int esperado)
+        [InlineData(null, 1, false)]  // nor can it be fetched
+        public void ComprobarActualizacionesDiceQueHayQueTraer(string instaladas, int esperado, bool servida = true)
         {
             using (Carpeta(instaladas))
             {
                 if (instaladas == null)
                     File.Delete("calsolar2.mdb");
+                if (!servida)
+                    SinDescargas();
                 // The no-database branch calls Application.Exit, which under Mono ends the message
                 // loops of the thread that first showed a window: the call gets a domain of its own.
                 AppDomain dominio = AppDomain.CreateDomain("Launcher", null, AppDomain.CurrentDomain.SetupInformation);
                 dominio.DoCallBack(ComprobarActualizaciones);
                 Assert.Equal(esperado, dominio.GetData("respuesta"));
                 AppDomain.Unload(dominio);
-                if (instaladas == null)
+                if (instaladas == null && servida)
                     Assert.Equal(File.ReadAllBytes(BD1Servida), File.ReadAllBytes("Calsolar2.mdb"));
+                if (!servida)
+                    Assert.False(File.Exists("Calsolar2.mdb"));
             }
         }
 
         private static void ComprobarActualizaciones()
         {
-            AppDomain.CurrentDomain.SetData("respuesta", new GestorActualizaciones().comprobarActualizaciones());
+            Exception error = CerrandoMensajes(delegate
+            {
+                AppDomain.CurrentDomain.SetData("respuesta", new GestorActualizaciones().comprobarActualizaciones());
+            });
+            if (error != null)
+                throw error;
+        }
+
+        [Theory]
+        [InlineData(false, "2/2/3")]  // nothing served: no version is stored, so the next start tries again
+        [InlineData(true, "2/2/4")]   // the data served (no program update ever is)
+        public void SoloSeGuardaLaVersionQueSeHaTraido(bool servida, string versiones)
+        {
+            using (Carpeta("2.2.3"))
+            {
+                if (!servida)
+                    SinDescargas();
+                GestorActualizaciones gestor = new GestorActualizaciones();
+                Assert.Null(CerrandoMensajes(gestor.threadDescargaActualizacion));
+                Assert.Null(CerrandoMensajes(gestor.comprobarDatos));
+                gestor.cerrar();
+                Assert.Equal(versiones, Consultar("select VersionActual||'/'||VersionAplicacion||'/'||VersionDatos from parametros"));
+            }
         }
 
         [Fact]

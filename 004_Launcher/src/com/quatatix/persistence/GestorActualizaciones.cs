@@ -269,7 +269,8 @@ namespace Launcher.com.quatatix.persistence
             {
                 Launcher.com.quatatix.core.DatosActualizador actualizador = this.cargarRutaDeFichero(); 
                 FileStream fs = this.descargaArchivoURL(actualizador.Url, "BD1.mdb", "Calsolar2.mdb");
-                fs.Close();
+                if (fs != null)
+                    fs.Close();
 
                 Application.Exit(); 
 
@@ -324,14 +325,15 @@ namespace Launcher.com.quatatix.persistence
                         /// descompilar version base datos y calcular si hay nuevas versiones        
                         double versAnteriorDatos = this.gestorBD.obtenerVersionDatos();
 
-                        
+                        this.versionDatos = "" + versionServidor;
 
                         if (Convert.ToDouble(versAnteriorDatos) < Convert.ToDouble(versionServidor))
                         {
-                            this.actualizardatos();
+                            if (!this.actualizardatos())
+                                return;
 
                             this.gestorBD = new GestorBD();
-                            this.gestorBD.actualizarVersion(versionServidor);
+                            this.gestorBD.actualizarVersionDatos(versionServidor);
                             this.gestorBD.cerrar();
                             
                             CompactAccessDB("Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + "calsolar2.mdb", "Calsolar2.mdb");
@@ -347,7 +349,8 @@ namespace Launcher.com.quatatix.persistence
                 {
                     Launcher.com.quatatix.core.DatosActualizador actualizador = this.cargarRutaDeFichero();
                     FileStream fs = this.descargaArchivoURL(actualizador.Url, "BD1.mdb", "Calsolar2.mdb");
-                    fs.Close();
+                    if (fs != null)
+                        fs.Close();
                 }
             }
         }
@@ -357,7 +360,8 @@ namespace Launcher.com.quatatix.persistence
             Launcher.com.quatatix.core.DatosActualizador actualizador = this.cargarRutaDeFichero();
 
             FileStream fs = this.descargaArchivoURL(actualizador.Url, "Actualizacion" + this.nombreV +".exe", "Actualizacion" + this.nombreV + ".exe");
-            fs.Close();
+            if (fs != null)
+                fs.Close();
         }
         #endregion
 
@@ -381,11 +385,13 @@ namespace Launcher.com.quatatix.persistence
                 /// ejecución del programa
                 this.unirTablas();
                 GestorBD g = new GestorBD();
-                this.gestorBD.actualizarVersion(this.versionDatos);
+                this.gestorBD.actualizarVersionDatos(this.versionDatos);
                 this.gestorBD.cerrar();
             }
             catch (Exception e)
-            {}
+            {
+                return false;
+            }
 
              return true;          
         }
