@@ -175,6 +175,7 @@ namespace Calsolar.Tests
                     SinDescargas();
                 GestorActualizaciones gestor = new GestorActualizaciones();
                 Assert.Null(CerrandoMensajes(gestor.threadDescargaActualizacion));
+                Assert.Null(CerrandoMensajes(gestor.comprobarVersiones));
                 Assert.Null(CerrandoMensajes(gestor.comprobarDatos));
                 gestor.cerrar();
                 Assert.Equal(versiones, Consultar("select VersionActual||'/'||VersionAplicacion||'/'||VersionDatos from parametros"));

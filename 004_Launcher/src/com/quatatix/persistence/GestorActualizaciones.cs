@@ -158,8 +158,8 @@ namespace Launcher.com.quatatix.persistence
 
                     if (Convert.ToDouble(versAnteriorApp) < Convert.ToDouble(versionServidor))
                     {
-                        this.gestorBD.actualizarVersionAplicacion(versionServidor);
                         this.actualizarPrograma(""); 
+                        this.gestorBD.actualizarVersionAplicacion(versionServidor);
                     }
                 } 
                 catch (Exception e)
