@@ -335,7 +335,8 @@ namespace Launcher.com.quatatix.persistence
                             this.gestorBD = new GestorBD();
                             this.gestorBD.actualizarVersionDatos(versionServidor);
                             this.gestorBD.cerrar();
-                            
+                            // Jet compacts only a database that no connection holds open.
+                            this.con.Close();
                             CompactAccessDB("Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + "calsolar2.mdb", "Calsolar2.mdb");
                         }
                         
@@ -387,6 +388,7 @@ namespace Launcher.com.quatatix.persistence
                 GestorBD g = new GestorBD();
                 this.gestorBD.actualizarVersionDatos(this.versionDatos);
                 this.gestorBD.cerrar();
+                g.cerrar();
             }
             catch (Exception e)
             {
@@ -579,7 +581,8 @@ namespace Launcher.com.quatatix.persistence
             {}
             finally
             {
-                reader.Close();
+                if (reader != null)
+                    reader.Close();
             }
 
             for (int i = 0; i < listaMunicipios.Count; i++)
@@ -606,7 +609,7 @@ namespace Launcher.com.quatatix.persistence
             this.borrarSoluciones();
 
             // conectar con las tablas temporales
-            OleDbConnection conTemporal;
+            OleDbConnection conTemporal = null;
             OleDbCommand ole1, selec;
             OleDbDataReader dr;
             ArrayList municipios = new ArrayList();
@@ -716,6 +719,7 @@ namespace Launcher.com.quatatix.persistence
 
                         ole1.ExecuteNonQuery();
                     }
+                    dr.Close();
                 }
                 catch (Exception es)
                 {
@@ -740,6 +744,7 @@ namespace Launcher.com.quatatix.persistence
 
                         ole1.ExecuteNonQuery();
                     }
+                    dr.Close();
                 }
                 catch (Exception es)
                 {
@@ -767,6 +772,7 @@ namespace Launcher.com.quatatix.persistence
 
                         ole1.ExecuteNonQuery();
                     }
+                    dr.Close();
                 }
                 catch (Exception es)
                 {
@@ -787,6 +793,7 @@ namespace Launcher.com.quatatix.persistence
 
                         ole1.ExecuteNonQuery();
                     }
+                    dr.Close();
                 }
                 catch (Exception es)
                 {
@@ -816,8 +823,10 @@ namespace Launcher.com.quatatix.persistence
                     MessageBox.Show(es.Message);
                 }
 
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 conTemporal.Close();
+                gestor.cerrar();
                 MessageBox.Show("Actualización de tablas realizada con éxito");
 
              
@@ -853,6 +862,8 @@ namespace Launcher.com.quatatix.persistence
             }
             catch (Exception es)
             {
+                if (conTemporal != null)
+                    conTemporal.Close();
                 Console.WriteLine(es.StackTrace);
                 MessageBox.Show(es.Message);
             }
