@@ -239,8 +239,8 @@ namespace EleccionTipoEstudio {
                 num = 5;
             }
             // Demand rule: ACS only needs a daily consumption above zero. Pool only (num 4 or 5)
-            // needs both pool area and depth above zero. In every other case, any one of
-            // consumption, pool area or depth above zero is enough.
+            // needs both pool area and depth above zero. ACS + pool (num 2) needs any one of
+            // consumption, pool area or depth above zero.
             if ((num == 1) && (this.numericUpDownConsumoACS.Value > 0M)) {
                 flag3 = true;
             }
