@@ -1,4 +1,4 @@
--- Informe.mdb: what the report generator (005_Informe) reads, in the layout its GestorBD reads
+-- Informe.mdb: what the report generator (Informe) reads, in the layout its GestorBD reads
 -- (several queries use "select *" and read by position, so column order matters; values that
 -- GestorBD reads with GetString are TEXT, decimals with a comma, with GetInt32 INTEGER). The main
 -- program writes each study here before it starts Informe.exe. Seed: our own example projects.
