@@ -22,7 +22,6 @@ namespace IntercambiadorBDD
                 // CopyTo throws if the target exists, so the old database must go first.
                 f.CopyTo("./Calsolar2.mdb");
 
-                f = new FileInfo("./BD1.mdb");
                 f.Delete();
             }
         }
