@@ -177,18 +177,18 @@ namespace Launcher.com.quatatix.persistence
             maHilo = new System.Threading.Thread(new System.Threading.ThreadStart(this.threadDescargaActualizacion));
             maHilo.Start();
              
-            Process ventOrdenDisco = new Process();
+            Process procesoActualizacion = new Process();
               
-            ventOrdenDisco.StartInfo.FileName = "Actualizacion"+nombre+".exe";
-            ventOrdenDisco.StartInfo.Arguments = "";
-            ventOrdenDisco.StartInfo.WorkingDirectory = ".";
+            procesoActualizacion.StartInfo.FileName = "Actualizacion"+nombre+".exe";
+            procesoActualizacion.StartInfo.Arguments = "";
+            procesoActualizacion.StartInfo.WorkingDirectory = ".";
 
             do
             {
             }
             while (maHilo.IsAlive);  
             
-            ventOrdenDisco.Start();  
+            procesoActualizacion.Start();  
             return true; 
         }
 
@@ -432,7 +432,7 @@ namespace Launcher.com.quatatix.persistence
             }
         }
 
-        public bool borrarProyectos()
+        public bool borrarMunicipiosPorDefecto()
         { 
             bool valor;
             OleDbCommand delete, selec;
@@ -603,7 +603,7 @@ namespace Launcher.com.quatatix.persistence
         {   
             /// Metodo que copia las tablas de BD1.mdb (temporal) en el calsolar2.mdb (base de datos programa)
 
-            this.borrarProyectos();
+            this.borrarMunicipiosPorDefecto();
             this.borrarAcumuladores();
             this.borrarCaptadores();
             this.borrarSoluciones();
@@ -872,7 +872,7 @@ namespace Launcher.com.quatatix.persistence
             g.decodificar();
         }
 
-        public static void CompactAccessDB(string connectionString, string mdwfilename)
+        public static void CompactAccessDB(string connectionString, string ficheroBD)
         {
             try
             {
@@ -883,21 +883,21 @@ namespace Launcher.com.quatatix.persistence
                 string connect = connectionString; 
 
             // el parámetro aqui es la fuente de datos .mdb temporal en la que se guarda la base de datos compactada
-            string delQuery = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=tmp.mdb";
+            string conexionDestino = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=tmp.mdb";
 
             // metodo que necesita 2 parametros el de la conexion y la cadena en la que se guarda la base de datos compacatada
 
-                jro.CompactDatabase(connect, delQuery);
+                jro.CompactDatabase(connect, conexionDestino);
 
             // se elimina la base de datos origen
-                FileInfo fi = new FileInfo(mdwfilename);
+                FileInfo fi = new FileInfo(ficheroBD);
                 fi.Delete();
 
             // se copia la base de datos compactada a la vieja, si hubiera error posiblemente seria porque tiene que 
             // terminar de cerrarse la base datos o porque se estuviera utilizando en el momento de la compactación
 
                 fi = new FileInfo("tmp.mdb");
-                fi.MoveTo(mdwfilename);
+                fi.MoveTo(ficheroBD);
                 fi = new FileInfo("tmp.mdb");
 
 
