@@ -134,12 +134,12 @@ namespace Launcher.com.quatatix.core
 			{
 				if(((VersionUp)grupo[0]).Version==this.versionActual && pos==this.versiones.Count-1)	
 				{
-					VersionUp tmp=(VersionUp)grupo[grupo.Count-1];
-					if(tmp.VDatos>this.versionDatos)
-						return tmp;
+					VersionUp ultima=(VersionUp)grupo[grupo.Count-1];
+					if(ultima.VDatos>this.versionDatos)
+						return ultima;
 					else
-						if(tmp.VAplicacion>this.versionAplicacion)
-							return tmp;
+						if(ultima.VAplicacion>this.versionAplicacion)
+							return ultima;
 
 				}
 				else
@@ -158,13 +158,13 @@ namespace Launcher.com.quatatix.core
 		{
 			UpdateManager man=new UpdateManager();
 			man.cargarVersiones();
-			VersionUp tmp=man.obtenerLaActualizacionCorrecta();
-			if(tmp!=null)
-				Console.WriteLine("version a actualizar "+tmp.Nombre);
+			VersionUp version=man.obtenerLaActualizacionCorrecta();
+			if(version!=null)
+				Console.WriteLine("version a actualizar "+version.Nombre);
 			else
 				Console.WriteLine("No hay actualizaciones disponibles");
-			Migrador man2=new Migrador();
-			man2.migrarDatos();
+			Migrador migrador=new Migrador();
+			migrador.migrarDatos();
 		}
 
 		public void actualizarParametrosVersiones()	

@@ -138,11 +138,11 @@ namespace Launcher.com.quatatix.persistence
                     XmlDocument XMLversionServ = new XmlDocument();
                     XMLversionServ.Load(direc);
 
-                    XmlNode Nodes = XMLversionServ.SelectSingleNode("./descendant::Versiones");
+                    XmlNode nodoVersiones = XMLversionServ.SelectSingleNode("./descendant::Versiones");
 
-                    XmlNode Nodess = Nodes.SelectSingleNode("./descendant::Aplicacion");
+                    XmlNode nodoUltimaVersion = nodoVersiones.SelectSingleNode("./descendant::Aplicacion");
 
-                    foreach (XmlNode itemNode in Nodess)
+                    foreach (XmlNode itemNode in nodoUltimaVersion)
                     {
                          XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                         if (versionServidor == "")
@@ -173,9 +173,9 @@ namespace Launcher.com.quatatix.persistence
         public bool actualizarPrograma(string nombre)
         {
   
-            System.Threading.Thread maHilo;
-            maHilo = new System.Threading.Thread(new System.Threading.ThreadStart(this.threadDescargaActualizacion));
-            maHilo.Start();
+            System.Threading.Thread hiloDescarga;
+            hiloDescarga = new System.Threading.Thread(new System.Threading.ThreadStart(this.threadDescargaActualizacion));
+            hiloDescarga.Start();
              
             Process procesoActualizacion = new Process();
               
@@ -186,7 +186,7 @@ namespace Launcher.com.quatatix.persistence
             do
             {
             }
-            while (maHilo.IsAlive);  
+            while (hiloDescarga.IsAlive);  
             
             procesoActualizacion.Start();  
             return true; 
@@ -214,11 +214,11 @@ namespace Launcher.com.quatatix.persistence
                     XmlDocument XMLversionServ = new XmlDocument();
                     XMLversionServ.Load(direc);
 
-                    XmlNode Nodes = XMLversionServ.SelectSingleNode("./descendant::Versiones");
+                    XmlNode nodoVersiones = XMLversionServ.SelectSingleNode("./descendant::Versiones");
 
-                    XmlNode Nodess = Nodes.SelectSingleNode("./descendant::Datos");
+                    XmlNode nodoUltimaVersion = nodoVersiones.SelectSingleNode("./descendant::Datos");
 
-                    foreach (XmlNode itemNode in Nodess)
+                    foreach (XmlNode itemNode in nodoUltimaVersion)
                     {
                         XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                         if (versionServidor == "")
@@ -237,9 +237,9 @@ namespace Launcher.com.quatatix.persistence
                     }
 
                     versionServidor = "";
-                    Nodess = Nodes.SelectSingleNode("./descendant::Aplicacion");
+                    nodoUltimaVersion = nodoVersiones.SelectSingleNode("./descendant::Aplicacion");
 
-                    foreach (XmlNode itemNode in Nodess)
+                    foreach (XmlNode itemNode in nodoUltimaVersion)
                     {
                         XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                         if (versionServidor == "")
@@ -309,11 +309,11 @@ namespace Launcher.com.quatatix.persistence
                         XmlDocument XMLversionServ = new XmlDocument();
                         XMLversionServ.Load(direc);
 
-                        XmlNode Nodes = XMLversionServ.SelectSingleNode("./descendant::Versiones");
+                        XmlNode nodoVersiones = XMLversionServ.SelectSingleNode("./descendant::Versiones");
 
-                        XmlNode Nodess = Nodes.SelectSingleNode("./descendant::Datos");
+                        XmlNode nodoUltimaVersion = nodoVersiones.SelectSingleNode("./descendant::Datos");
 
-                        foreach (XmlNode itemNode in Nodess)
+                        foreach (XmlNode itemNode in nodoUltimaVersion)
                         {
                              XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                             if (versionServidor == "")
@@ -610,7 +610,7 @@ namespace Launcher.com.quatatix.persistence
 
             // conectar con las tablas temporales
             OleDbConnection conTemporal = null;
-            OleDbCommand ole1, selec;
+            OleDbCommand insert, selec;
             OleDbDataReader dr;
             ArrayList municipios = new ArrayList();
             
@@ -622,7 +622,7 @@ namespace Launcher.com.quatatix.persistence
                 conTemporal = new OleDbConnection("Provider=Microsoft.Jet.OleDb.4.0;Data Source=BD1.mdb");
                 conTemporal.Open();
 
-                ole1 = null;
+                insert = null;
                 selec = null;
                 dr = null;
                
@@ -638,44 +638,44 @@ namespace Launcher.com.quatatix.persistence
                     Municipio municipioAux = new Municipio(); 
                     municipioAux = (Municipio)municipios[i];
 
-                    ole1 = this.con.CreateCommand();
+                    insert = this.con.CreateCommand();
                         if (municipioAux.Id < 1000)
                         {
-                                ole1.CommandText = "INSERT INTO municipio (idPais, idprovincia, idmunicipio, municipio, latitud, pordefecto, zona) " +
+                                insert.CommandText = "INSERT INTO municipio (idPais, idprovincia, idmunicipio, municipio, latitud, pordefecto, zona) " +
                                                 "VALUES (" + municipioAux.IdPais + "," + municipioAux.IdProvincia + "," + municipioAux.Id + ",?," +
                                                 Validaciones.ConvertirDoubleFlash("" + municipioAux.Latitud) + 
                                                 ",Yes ,?)";
-                                ole1.Parameters.AddWithValue("@municipio", municipioAux.Nombre);
-                                ole1.Parameters.AddWithValue("@zona", municipioAux.Zona);
-                            ole1.ExecuteNonQuery();
-                            ole1.Parameters.Clear();
+                                insert.Parameters.AddWithValue("@municipio", municipioAux.Nombre);
+                                insert.Parameters.AddWithValue("@zona", municipioAux.Zona);
+                            insert.ExecuteNonQuery();
+                            insert.Parameters.Clear();
 
-                        ole1.CommandText = gestor.crearInsertDatosMunicipio("HumedadRelativa",
+                        insert.CommandText = gestor.crearInsertDatosMunicipio("HumedadRelativa",
                             municipioAux.IdPais, municipioAux.IdProvincia, municipioAux.Id, municipioAux.Humedad);
 
-                            ole1.ExecuteNonQuery();
+                            insert.ExecuteNonQuery();
 
-                        ole1.CommandText = gestor.crearInsertDatosMunicipio("radiacion",
+                        insert.CommandText = gestor.crearInsertDatosMunicipio("radiacion",
                             municipioAux.IdPais, municipioAux.IdProvincia, municipioAux.Id, municipioAux.Radiacion);
 
-                            ole1.ExecuteNonQuery();
+                            insert.ExecuteNonQuery();
 
-                        ole1.CommandText = gestor.crearInsertDatosMunicipio("temperaturaAgua",
+                        insert.CommandText = gestor.crearInsertDatosMunicipio("temperaturaAgua",
                             municipioAux.IdPais, municipioAux.IdProvincia, municipioAux.Id, municipioAux.TemperaturaAgua);
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
 
-                        ole1.CommandText = gestor.crearInsertDatosMunicipio("temperaturaAmbiente",
+                        insert.CommandText = gestor.crearInsertDatosMunicipio("temperaturaAmbiente",
                              municipioAux.IdPais, municipioAux.IdProvincia, municipioAux.Id, municipioAux.TemperaturaAmbiente);
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
 
-                        ole1.CommandText = gestor.crearInsertDatosMunicipio("velocidadViento",
+                        insert.CommandText = gestor.crearInsertDatosMunicipio("velocidadViento",
                             municipioAux.IdPais, municipioAux.IdProvincia, municipioAux.Id, municipioAux.VelocidadViento);
 
                    
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
                         }
                     }
 
@@ -683,7 +683,7 @@ namespace Launcher.com.quatatix.persistence
 
                 try
                 {
-                    ole1 = this.con.CreateCommand();
+                    insert = this.con.CreateCommand();
 
                     selec = conTemporal.CreateCommand();
                     selec.CommandText = "select * from soluciones ";
@@ -709,15 +709,15 @@ namespace Launcher.com.quatatix.persistence
                         { }
 
 
-                        ole1.CommandText = "INSERT INTO soluciones (Id, Nivel1, Nivel2, Nivel3, Nivel4, Nivel ) " +
+                        insert.CommandText = "INSERT INTO soluciones (Id, Nivel1, Nivel2, Nivel3, Nivel4, Nivel ) " +
                                             "VALUES (" + dr.GetInt32(0) + ",?,?,?,?,'')";
-                        ole1.Parameters.Clear();
-                        ole1.Parameters.AddWithValue("@nivel1", dr.GetString(1));
-                        ole1.Parameters.AddWithValue("@nivel2", dr.GetString(2));
-                        ole1.Parameters.AddWithValue("@nivel3", nivel3);
-                        ole1.Parameters.AddWithValue("@nivel4", nivel4);
+                        insert.Parameters.Clear();
+                        insert.Parameters.AddWithValue("@nivel1", dr.GetString(1));
+                        insert.Parameters.AddWithValue("@nivel2", dr.GetString(2));
+                        insert.Parameters.AddWithValue("@nivel3", nivel3);
+                        insert.Parameters.AddWithValue("@nivel4", nivel4);
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
                     }
                     dr.Close();
                 }
@@ -734,15 +734,15 @@ namespace Launcher.com.quatatix.persistence
 
                     while (dr.Read())
                     {
-                        ole1.CommandText = "INSERT INTO relacionesCaptadorAcumulador (codigo, captador, acumulador, electrico, SinVasoExp, cerrado, instalacionnovalida ) " +
+                        insert.CommandText = "INSERT INTO relacionesCaptadorAcumulador (codigo, captador, acumulador, electrico, SinVasoExp, cerrado, instalacionnovalida ) " +
                                             "VALUES (?,?,?," + dr.GetBoolean(3) +","+dr.GetBoolean(4) + "," + dr.GetBoolean(5) +",?)";
-                        ole1.Parameters.Clear();
-                        ole1.Parameters.AddWithValue("@codigo", dr.GetString(0));
-                        ole1.Parameters.AddWithValue("@captador", dr.GetString(1));
-                        ole1.Parameters.AddWithValue("@acumulador", dr.GetString(2));
-                        ole1.Parameters.AddWithValue("@instalacionnovalida", dr.GetString(6));
+                        insert.Parameters.Clear();
+                        insert.Parameters.AddWithValue("@codigo", dr.GetString(0));
+                        insert.Parameters.AddWithValue("@captador", dr.GetString(1));
+                        insert.Parameters.AddWithValue("@acumulador", dr.GetString(2));
+                        insert.Parameters.AddWithValue("@instalacionnovalida", dr.GetString(6));
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
                     }
                     dr.Close();
                 }
@@ -759,18 +759,18 @@ namespace Launcher.com.quatatix.persistence
 
                     while (dr.Read())
                     {
-                        ole1.CommandText = "INSERT INTO sistemascerrados (idSolucion, idPanel, NumeroPaneles,idacumulador, numeroacumuladores, nombresistema, instalacionnovalida,idsistcerrado,certificacion ) " +
+                        insert.CommandText = "INSERT INTO sistemascerrados (idSolucion, idPanel, NumeroPaneles,idacumulador, numeroacumuladores, nombresistema, instalacionnovalida,idsistcerrado,certificacion ) " +
                                             "VALUES (?,?," + dr.GetInt32(2) + ",?," + dr.GetInt32(4) + ",?,?,?,?)";
-                        ole1.Parameters.Clear();
-                        ole1.Parameters.AddWithValue("@idSolucion", dr.GetString(0));
-                        ole1.Parameters.AddWithValue("@idPanel", dr.GetString(1));
-                        ole1.Parameters.AddWithValue("@idacumulador", dr.GetString(3));
-                        ole1.Parameters.AddWithValue("@nombresistema", dr.GetString(5));
-                        ole1.Parameters.AddWithValue("@instalacionnovalida", dr.GetString(6));
-                        ole1.Parameters.AddWithValue("@idsistcerrado", dr.GetString(7));
-                        ole1.Parameters.AddWithValue("@certificacion", dr.GetString(8));
+                        insert.Parameters.Clear();
+                        insert.Parameters.AddWithValue("@idSolucion", dr.GetString(0));
+                        insert.Parameters.AddWithValue("@idPanel", dr.GetString(1));
+                        insert.Parameters.AddWithValue("@idacumulador", dr.GetString(3));
+                        insert.Parameters.AddWithValue("@nombresistema", dr.GetString(5));
+                        insert.Parameters.AddWithValue("@instalacionnovalida", dr.GetString(6));
+                        insert.Parameters.AddWithValue("@idsistcerrado", dr.GetString(7));
+                        insert.Parameters.AddWithValue("@certificacion", dr.GetString(8));
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
                     }
                     dr.Close();
                 }
@@ -787,11 +787,11 @@ namespace Launcher.com.quatatix.persistence
 
                     while (dr.Read())
                     {
-                        ole1.CommandText = "INSERT INTO gruposImagenes (idgrupo, idSolucion ) " +
+                        insert.CommandText = "INSERT INTO gruposImagenes (idgrupo, idSolucion ) " +
                                             "VALUES (" + dr.GetInt32(0) + "," + dr.GetInt32(1) +")";
-                        ole1.Parameters.Clear();
+                        insert.Parameters.Clear();
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
                     }
                     dr.Close();
                 }
@@ -808,14 +808,14 @@ namespace Launcher.com.quatatix.persistence
 
                     while (dr.Read())
                     {
-                        ole1.CommandText = "INSERT INTO imagenesSoluciones (idgrupo, imagen, texto, intercambiadorACS, intercambiadorPiscina ) " +
+                        insert.CommandText = "INSERT INTO imagenesSoluciones (idgrupo, imagen, texto, intercambiadorACS, intercambiadorPiscina ) " +
                                             "VALUES (" + dr.GetInt32(0) + ",?,?," + dr.GetBoolean(3) +","
                         + dr.GetBoolean(4)+")";
-                        ole1.Parameters.Clear();
-                        ole1.Parameters.AddWithValue("@imagen", dr.GetString(1));
-                        ole1.Parameters.AddWithValue("@texto", dr.GetString(2));
+                        insert.Parameters.Clear();
+                        insert.Parameters.AddWithValue("@imagen", dr.GetString(1));
+                        insert.Parameters.AddWithValue("@texto", dr.GetString(2));
 
-                        ole1.ExecuteNonQuery();
+                        insert.ExecuteNonQuery();
                     }
                 }
                 catch (Exception es)
