@@ -79,7 +79,7 @@ namespace Launcher.com.quatatix.core
 			try
 			{
 				GestorActualizaciones gestor=new GestorActualizaciones();
-				DatosActualizador datos=(DatosActualizador)gestor.cargarRutaDeFichero();
+				DatosActualizador datos=gestor.cargarRutaDeFichero();
 				XmlReaderSettings opciones=new XmlReaderSettings();
 				opciones.DtdProcessing=DtdProcessing.Parse;
 				opciones.XmlResolver=null;

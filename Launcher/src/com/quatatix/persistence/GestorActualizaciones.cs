@@ -144,7 +144,6 @@ namespace Launcher.com.quatatix.persistence
 
                     foreach (XmlNode itemNode in nodoUltimaVersion)
                     {
-                         XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                         if (versionServidor == "")
                         {
                             versionServidor = itemNode.InnerText;
@@ -154,9 +153,9 @@ namespace Launcher.com.quatatix.persistence
                     /// descompilar version base datos y calcular si hay nuevas versiones        
                     double versAnteriorApp = this.gestorBD.obtenerVersionProyecto();
 
-                    this.versionApp = "" + versionServidor;
+                    this.versionApp = versionServidor;
 
-                    if (Convert.ToDouble(versAnteriorApp) < Convert.ToDouble(versionServidor))
+                    if (versAnteriorApp < Convert.ToDouble(versionServidor))
                     {
                         this.actualizarPrograma(""); 
                         this.gestorBD.actualizarVersionAplicacion(versionServidor);
@@ -220,7 +219,6 @@ namespace Launcher.com.quatatix.persistence
 
                     foreach (XmlNode itemNode in nodoUltimaVersion)
                     {
-                        XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                         if (versionServidor == "")
                         {
                             versionServidor = itemNode.InnerText;
@@ -230,7 +228,7 @@ namespace Launcher.com.quatatix.persistence
                     /// descompilar version base datos y calcular si hay nuevas versiones        
                     double versAnteriorDatos = gesBD.obtenerVersionDatos();
 
-                    if (Convert.ToDouble(versAnteriorDatos) < Convert.ToDouble(versionServidor))
+                    if (versAnteriorDatos < Convert.ToDouble(versionServidor))
                     {
                         gesBD.cerrar();
                         return 1;
@@ -241,7 +239,6 @@ namespace Launcher.com.quatatix.persistence
 
                     foreach (XmlNode itemNode in nodoUltimaVersion)
                     {
-                        XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                         if (versionServidor == "")
                         {
                             versionServidor = itemNode.InnerText;
@@ -251,7 +248,7 @@ namespace Launcher.com.quatatix.persistence
                     /// descompilar version base datos y calcular si hay nuevas versiones        
                     double versAnteriorApp = gesBD.obtenerVersionProyecto();
                     gesBD.cerrar();
-                    if (Convert.ToDouble(versAnteriorApp) < Convert.ToDouble(versionServidor))
+                    if (versAnteriorApp < Convert.ToDouble(versionServidor))
                     {
                         gesBD.cerrar();
                         return 2;
@@ -315,7 +312,6 @@ namespace Launcher.com.quatatix.persistence
 
                         foreach (XmlNode itemNode in nodoUltimaVersion)
                         {
-                             XmlNodeList MoreNodes = itemNode.SelectNodes("./descendant::Data");
                             if (versionServidor == "")
                             {
                                 versionServidor = itemNode.InnerText;
@@ -325,9 +321,9 @@ namespace Launcher.com.quatatix.persistence
                         /// descompilar version base datos y calcular si hay nuevas versiones        
                         double versAnteriorDatos = this.gestorBD.obtenerVersionDatos();
 
-                        this.versionDatos = "" + versionServidor;
+                        this.versionDatos = versionServidor;
 
-                        if (Convert.ToDouble(versAnteriorDatos) < Convert.ToDouble(versionServidor))
+                        if (versAnteriorDatos < Convert.ToDouble(versionServidor))
                         {
                             if (!this.actualizardatos())
                                 return;
@@ -879,15 +875,12 @@ namespace Launcher.com.quatatix.persistence
             // JRO para poder utilizar el metodo de compactar la base de datos ACCESS
             JetEngine jro = new JetEngineClass();
 
-                // el parámetro que recibe el metodo es la cadena de conexion a la base de datos
-                string connect = connectionString; 
-
             // el parámetro aqui es la fuente de datos .mdb temporal en la que se guarda la base de datos compactada
             string conexionDestino = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=tmp.mdb";
 
             // metodo que necesita 2 parametros el de la conexion y la cadena en la que se guarda la base de datos compacatada
 
-                jro.CompactDatabase(connect, conexionDestino);
+                jro.CompactDatabase(connectionString, conexionDestino);
 
             // se elimina la base de datos origen
                 FileInfo fi = new FileInfo(ficheroBD);
