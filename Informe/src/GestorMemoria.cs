@@ -3,7 +3,6 @@ using Informe.com.persistence;
 using Informe.com.core;
 using System.IO;
 using Excel=Microsoft.Office.Interop.Excel;
-using Reflection = System.Reflection.Assembly;
 namespace Informe
 {
     /// <summary>
@@ -80,12 +79,9 @@ namespace Informe
                 peloton.HacerPelota(ref appWord, ref documento, proyecto);
                  			
 				try{
-                    ((Excel._Application)xla).DisplayAlerts = false;
-				(	(Excel.
-						_Application)xla).Quit();
-				(	(Excel.
-						_Application)xla).
-					DisplayAlerts = true;
+                    xla.DisplayAlerts = false;
+				((Excel._Application)xla).Quit();
+				xla.DisplayAlerts = true;
 				}catch(Exception ex)
 				{
                     Program.logger.DebugException("Informes-> GestorMemoria->Al cerrar el excel " + ex.ToString(), ex);
