@@ -7,12 +7,12 @@ using System.Windows.Forms;
 
 namespace Informe
 {
+    /// <summary>
+    /// Building-code energy-saving report. It uses a fixed template instead of one chosen by
+    /// installation type.
+    /// </summary>
     partial class MemoriaCTE
     {
-        /// <summary>
-        /// Building-code energy-saving report. It uses a fixed template instead of one chosen by
-        /// installation type.
-        /// </summary>
         GestorBD gbd = new GestorBD();
 
         #region Informe CTE
