@@ -11,7 +11,7 @@ namespace Informe.com.persistence
 {
     /// <summary>
     /// Data access over two Access databases opened through the Jet 4.0 OLE DB provider: con reads
-    /// project and study data from Informe.mdb, con2 reads the collector and storage tank
+    /// project and study data from Informe.mdb, conCatalogo reads the collector and storage tank
     /// catalogue. Every query method catches its own exceptions and returns whatever default it
     /// started with, so callers cannot tell a missing row from a failed query.
     /// </summary>
@@ -25,7 +25,7 @@ namespace Informe.com.persistence
         /// <summary>
         /// Connection to the catalogue file. Only the acumuladores and captadores queries use it.
         /// </summary>
-        private OleDbConnection con2;
+        private OleDbConnection conCatalogo;
 
         /// <summary>
         /// Opens both connections at once and keeps them open until cerrar is called. The data
@@ -33,14 +33,14 @@ namespace Informe.com.persistence
         /// </summary>
         public GestorBD()
         {
-            // If the first Open fails, con2 is never created. Any later method that uses con2 will
-            // then throw inside its own try block and return its default value.
+            // If the first Open fails, conCatalogo is never created. Any later method that uses
+            // conCatalogo will then throw inside its own try block and return its default value.
             try
             {
                 con = new OleDbConnection("Provider=Microsoft.Jet.OleDb.4.0;" + "Data Source=Informe.mdb");
                 con.Open();
-                con2 = new OleDbConnection("Provider=Microsoft.Jet.OleDb.4.0;" + "Data Source=b57w2k3-a.sis");
-                con2.Open();
+                conCatalogo = new OleDbConnection("Provider=Microsoft.Jet.OleDb.4.0;" + "Data Source=b57w2k3-a.sis");
+                conCatalogo.Open();
             }
             catch (Exception e)
             {
@@ -56,11 +56,11 @@ namespace Informe.com.persistence
         /// </summary>
         public void cerrar()
         {
-            // Both Close calls share one try. If closing con throws, con2 is left open.
+            // Both Close calls share one try. If closing con throws, conCatalogo is left open.
             try
             {
                 con.Close();
-                con2.Close();
+                conCatalogo.Close();
             }
             catch (Exception e)
             {
@@ -791,7 +791,7 @@ namespace Informe.com.persistence
             string nombre = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 // The id is unquoted here, so in this database the tank id is compared as a
                 // number.
                 comando.CommandText = "select nombre from acumuladores where id="+ idAcumulador;
@@ -824,7 +824,7 @@ namespace Informe.com.persistence
             string descripcion = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select descripcion from acumuladores where id=" + idAcumulador;
 
                 result = comando.ExecuteReader();
@@ -929,7 +929,7 @@ namespace Informe.com.persistence
             string tipo="";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select tipo from captadores where id="+idCaptador;
 
                 result = comando.ExecuteReader();
@@ -998,7 +998,7 @@ namespace Informe.com.persistence
             string nombre = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select capacidad from acumuladores where id="+idAcumulador;
 
                 result = comando.ExecuteReader();
@@ -1034,7 +1034,7 @@ namespace Informe.com.persistence
             string superficieNeta = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select areaApertura from captadores where id="+idCaptador;
 
                 result = comando.ExecuteReader();
@@ -1065,7 +1065,7 @@ namespace Informe.com.persistence
             string superficieBruta = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select superficieBruta from captadores where id="+idCaptador;
 
                 result = comando.ExecuteReader();
@@ -1096,7 +1096,7 @@ namespace Informe.com.persistence
             string modelo = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select modelo from captadores where id="+idCaptador;
 
                 result = comando.ExecuteReader();
@@ -1130,7 +1130,7 @@ namespace Informe.com.persistence
             string nombre = "";
             try
             {
-                comando = con2.CreateCommand();
+                comando = conCatalogo.CreateCommand();
                 comando.CommandText = "select * from captadores where id="+idCaptador;
 
                 result = comando.ExecuteReader();
