@@ -727,8 +727,7 @@ namespace Informe.com.persistence
                 {
                     for (int i = 0; i < 12; i++)
                     {
-                        string s=Convert.ToDouble(result.GetString(3 + i)).ToString("F1");
-                        prodACS.Add(s);
+                        prodACS.Add(Convert.ToDouble(result.GetString(3 + i)).ToString("F1"));
                     }
                 }
             }
@@ -965,7 +964,7 @@ namespace Informe.com.persistence
                 // OleDb binds ? placeholders by position, not by name. The two parameters must
                 // therefore be added in the same order as the placeholders: IdAcumulador first,
                 // then IdProyecto.
-                comando.CommandText = comando.CommandText = "select cantidad from ProyectoAcumuladores where IdAcumulador=? and IdProyecto =?";
+                comando.CommandText = "select cantidad from ProyectoAcumuladores where IdAcumulador=? and IdProyecto =?";
                 comando.Parameters.AddWithValue("@IdAcumulador", idAcumulador ?? "");
                 comando.Parameters.AddWithValue("@IdProyecto", IdProyecto ?? "");
 
@@ -995,7 +994,7 @@ namespace Informe.com.persistence
         {
             OleDbCommand comando = null;
             OleDbDataReader result = null;
-            string nombre = "";
+            string capacidad = "";
             try
             {
                 comando = conCatalogo.CreateCommand();
@@ -1005,11 +1004,11 @@ namespace Informe.com.persistence
 
                 if (result.Read())
                 {
-                    nombre = result.GetString(0);
+                    capacidad = result.GetString(0);
                 }
                 else
                 {
-                    nombre = "0";
+                    capacidad = "0";
                 }
             }
             catch (Exception e)
@@ -1020,7 +1019,7 @@ namespace Informe.com.persistence
             {
                 if (result != null) result.Close();
             }
-            return nombre;
+            return capacidad;
         }
 
         /// <summary>
@@ -1127,7 +1126,6 @@ namespace Informe.com.persistence
             OleDbCommand comando = null;
             OleDbDataReader result = null;
             System.Collections.ArrayList eta = new System.Collections.ArrayList();
-            string nombre = "";
             try
             {
                 comando = conCatalogo.CreateCommand();
@@ -1139,8 +1137,7 @@ namespace Informe.com.persistence
                 {
                     for (int i = 0; i < 3; i++)
                     {
-                        nombre=result.GetString(13 + i);
-                        eta.Add(nombre);
+                        eta.Add(result.GetString(13 + i));
                     }
                 }
             }
@@ -1358,9 +1355,8 @@ namespace Informe.com.persistence
             try
             {
                 stmt = con.CreateCommand();
-                // Convert.ToInt32 on an int has no effect. The bounds are written into the SQL as
-                // bare numbers.
-                stmt.CommandText = "select * from CTEACS where LimiteMin<" + Convert.ToInt32(total) + " and LimiteMax>=" + Convert.ToInt32(total);
+                // The bounds are written into the SQL as bare numbers.
+                stmt.CommandText = "select * from CTEACS where LimiteMin<" + total + " and LimiteMax>=" + total;
 
                 result = stmt.ExecuteReader();
 
@@ -1502,7 +1498,6 @@ namespace Informe.com.persistence
             OleDbCommand stmt = null;
             OleDbDataReader result = null;
             ArrayList perdidas = new ArrayList();
-            string nombre = "";
             try
             {
                 stmt = con.CreateCommand();
@@ -1515,8 +1510,7 @@ namespace Informe.com.persistence
                 {
                     for (int i = 0; i < 3; i++)
                     {
-                        nombre = result.GetString(1 + i);
-                        perdidas.Add(nombre);
+                        perdidas.Add(result.GetString(1 + i));
                     }
                 }
             }
