@@ -63,7 +63,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						}
 					}
 					double versionActual=gestorBD.obtenerVersionProyecto();
-					if (Convert.ToDouble(versionActual)<Convert.ToDouble(versionNueva, CultureInfo.InvariantCulture))
+					if (versionActual<Convert.ToDouble(versionNueva, CultureInfo.InvariantCulture))
 					{
 						actualizarPrograma();
 					}
@@ -106,7 +106,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						}
 					}
 					double versionActual=gestorBD.obtenerVersionDatos();
-					if (Convert.ToDouble(versionActual)<Convert.ToDouble(versionNueva, CultureInfo.InvariantCulture))
+					if (versionActual<Convert.ToDouble(versionNueva, CultureInfo.InvariantCulture))
 					{
 						actualizardatos();
 					}
@@ -131,10 +131,10 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 				fichero=descargaArchivoURL("http://www.actualizaciones.example/xml", "BD1.mdb", "BD1.mdb");
 				if (fichero==null) return false;
 				unirTablas(fichero);
-				Thread hilo1 = new Thread(new ThreadStart(intercambiar));
-				Thread hilo2 = new Thread(new ThreadStart(Application.Exit));
-				hilo1.Start();
-				hilo2.Start();
+				Thread hiloIntercambio = new Thread(new ThreadStart(intercambiar));
+				Thread hiloSalida = new Thread(new ThreadStart(Application.Exit));
+				hiloIntercambio.Start();
+				hiloSalida.Start();
 
 			}
 			catch(Exception e)
@@ -167,16 +167,16 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 		/// <param name="ficheroDestino">Nombre del fichero donde será volcado en el cliente</param>
 		private FileStream descargaArchivoURL(string url, string fichero, string ficheroDestino)
 		{
-			FileStream Fichero=null;
+			FileStream descargado=null;
 			try
 			{
 				WebClient cliente = new WebClient(); 
 				Byte[] bytes=cliente.DownloadData(url+"/"+fichero);
-				Fichero=File.Create(".\\"+ficheroDestino);
-				Fichero.Write(bytes,0,bytes.Length);
-				Fichero.Close();
+				descargado=File.Create(".\\"+ficheroDestino);
+				descargado.Write(bytes,0,bytes.Length);
+				descargado.Close();
 				MessageBox.Show("Descarga Completa");
-				return Fichero;
+				return descargado;
 			}
 			catch(Exception)
 			{ 
@@ -199,30 +199,30 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 		/// </summary>
 		private void unirTablas(FileStream fichero)
 		{
-			OleDbConnection conex1 = new OleDbConnection();
-			OleDbConnection conex = new OleDbConnection();
+			OleDbConnection conexLocal = new OleDbConnection();
+			OleDbConnection conexDescargada = new OleDbConnection();
 			try
 			{
-					conex1.ConnectionString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=calsolar2.mdb";
+					conexLocal.ConnectionString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=calsolar2.mdb";
 						
-					conex.ConnectionString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=BD1.mdb";
-					conex1.Open();
-					conex.Open();
+					conexDescargada.ConnectionString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=BD1.mdb";
+					conexLocal.Open();
+					conexDescargada.Open();
 
-					OleDbCommand cmd = null;
-					OleDbCommand cmd1 = null;
+					OleDbCommand cmdLocal = null;
+					OleDbCommand cmdDescargada = null;
 					OleDbDataReader lector = null;
-					cmd = conex1.CreateCommand();
-					cmd1 = conex.CreateCommand();
-					cmd1.CommandText="DELETE from Proyecto";
-					cmd.CommandText = "select * from Proyecto";
-					cmd1.ExecuteNonQuery();
-					lector = cmd.ExecuteReader();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdDescargada = conexDescargada.CreateCommand();
+					cmdDescargada.CommandText="DELETE from Proyecto";
+					cmdLocal.CommandText = "select * from Proyecto";
+					cmdDescargada.ExecuteNonQuery();
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
 						
-						cmd1.CommandText="";
-						cmd1.CommandText=("INSERT INTO Proyecto "+
+						cmdDescargada.CommandText="";
+						cmdDescargada.CommandText=("INSERT INTO Proyecto "+
 							"(idProyecto, "+
 							"nombre, "+
 							"cliente, "+
@@ -249,7 +249,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"coberturaPiscina,"+
 							"CTE"+
 							") VALUES ('"+
-						textoSQL(Convert.ToString(lector.GetString(1)))+"','"+
+						textoSQL(lector.GetString(1))+"','"+
 						textoSQL(lector.GetString(2))+"','"+
 						textoSQL(lector.GetString(3))+"','"+
 						textoSQL(lector.GetString(4))+"','"+
@@ -274,17 +274,17 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						textoSQL(lector.GetString(23))+"','"+
 						textoSQL(lector.GetString(24))+"','"+
 						textoSQL(lector.GetString(25))+"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
-					cmd1.CommandText="DELETE from ProyectoAcumuladores";
-					cmd1.ExecuteNonQuery();
-					cmd = conex1.CreateCommand();
-					cmd.CommandText = "select * from ProyectoAcumuladores";
-					lector = cmd.ExecuteReader();
+					cmdDescargada.CommandText="DELETE from ProyectoAcumuladores";
+					cmdDescargada.ExecuteNonQuery();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdLocal.CommandText = "select * from ProyectoAcumuladores";
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
-						cmd1.CommandText=
+						cmdDescargada.CommandText=
 							("INSERT INTO ProyectoAcumuladores "+
 							"(IdProyecto, "+
 							"IdAcumulador, "+
@@ -293,17 +293,17 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(1))+"','"+
 							textoSQL(lector.GetString(2))+"','"+
 							textoSQL(lector.GetString(3))+"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
-					cmd1.CommandText="DELETE from ProyectoDatos";
-					cmd1.ExecuteNonQuery();
-					cmd = conex1.CreateCommand();
-					cmd.CommandText = "select * from ProyectoDatos";
-					lector = cmd.ExecuteReader();
+					cmdDescargada.CommandText="DELETE from ProyectoDatos";
+					cmdDescargada.ExecuteNonQuery();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdLocal.CommandText = "select * from ProyectoDatos";
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
-						cmd1.CommandText=
+						cmdDescargada.CommandText=
 							("INSERT INTO ProyectoDatos "+
 							"(tipoDato,"+
 							"codProyecto,"+
@@ -320,7 +320,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"Mes11,"+
 							"Mes12)"+
 							" VALUES ('"+
-							textoSQL(Convert.ToString(lector.GetString(1)))+"','"+
+							textoSQL(lector.GetString(1))+"','"+
 							textoSQL(lector.GetString(2))+"','"+
 							textoSQL(lector.GetString(3))+"','"+
 							textoSQL(lector.GetString(4))+"','"+
@@ -335,17 +335,17 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(13))+"','"+
 							textoSQL(lector.GetString(14))+
 							"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
-					cmd1.CommandText="DELETE from ProyectoDatosEstudio";
-					cmd1.ExecuteNonQuery();
-					cmd = conex1.CreateCommand();
-					cmd.CommandText = "select * from ProyectoDatosEstudio";
-					lector = cmd.ExecuteReader();
+					cmdDescargada.CommandText="DELETE from ProyectoDatosEstudio";
+					cmdDescargada.ExecuteNonQuery();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdLocal.CommandText = "select * from ProyectoDatosEstudio";
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
-						cmd1.CommandText=
+						cmdDescargada.CommandText=
 							("INSERT INTO ProyectoDatosEstudio "+
 							"(IdProyecto, "+
 							"temperatura, "+
@@ -365,7 +365,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"nviviendas6, "+
 							"consumo) "+
 							"VALUES ('"+
-							textoSQL(Convert.ToString(lector.GetString(1)))+"','"+
+							textoSQL(lector.GetString(1))+"','"+
 							textoSQL(lector.GetString(2))+"','"+
 							textoSQL(lector.GetString(3))+"','"+
 							textoSQL(lector.GetString(4))+"','"+
@@ -383,17 +383,17 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(16))+"','"+
 							textoSQL(lector.GetString(17))+
 							"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
-					cmd1.CommandText="DELETE from ProyectoPiscina";
-					cmd1.ExecuteNonQuery();
-					cmd = conex1.CreateCommand();
-					cmd.CommandText = "select * from ProyectoPiscina";
-					lector = cmd.ExecuteReader();
+					cmdDescargada.CommandText="DELETE from ProyectoPiscina";
+					cmdDescargada.ExecuteNonQuery();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdLocal.CommandText = "select * from ProyectoPiscina";
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
-						cmd1.CommandText=
+						cmdDescargada.CommandText=
 							("INSERT INTO ProyectoPiscina "+
 							"(idProyecto, "+
 							"tipoPiscina, "+
@@ -405,7 +405,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"cobertura,"+
 							"sombreado"+
 							") VALUES ('"+
-							textoSQL(Convert.ToString(lector.GetString(1)))+"','"+
+							textoSQL(lector.GetString(1))+"','"+
 							textoSQL(lector.GetString(2))+"','"+
 							textoSQL(lector.GetString(3))+"','"+
 							textoSQL(lector.GetString(4))+"','"+
@@ -415,17 +415,17 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(8))+"','"+
 							textoSQL(lector.GetString(9))+
 							"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
-					cmd1.CommandText="DELETE from ProyectoVasoExpansion";
-					cmd1.ExecuteNonQuery();
-					cmd = conex1.CreateCommand();
-					cmd.CommandText = "select * from ProyectoVasoExpansion";
-					lector = cmd.ExecuteReader();
+					cmdDescargada.CommandText="DELETE from ProyectoVasoExpansion";
+					cmdDescargada.ExecuteNonQuery();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdLocal.CommandText = "select * from ProyectoVasoExpansion";
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
-						cmd1.CommandText=
+						cmdDescargada.CommandText=
 							("INSERT INTO ProyectoVasoExpansion "+
 							"(idProyecto, "+
 							"caudal, "+
@@ -437,7 +437,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"tipoUso,"+
 							"tamanioIntercambiador,"+
 							"fluidoPrimario) VALUES ('"+
-							textoSQL(Convert.ToString(lector.GetString(1)))+"','"+
+							textoSQL(lector.GetString(1))+"','"+
 							textoSQL(lector.GetString(2))+"','"+
 							textoSQL(lector.GetString(3))+"','"+
 							textoSQL(lector.GetString(4))+"','"+
@@ -448,17 +448,17 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(9))+"','"+
 							textoSQL(lector.GetString(10))+
 							"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
-					cmd1.CommandText="DELETE from puntossombreado";
-					cmd1.ExecuteNonQuery();
-					cmd = conex1.CreateCommand();
-					cmd.CommandText = "select * from puntossombreado";
-					lector = cmd.ExecuteReader();
+					cmdDescargada.CommandText="DELETE from puntossombreado";
+					cmdDescargada.ExecuteNonQuery();
+					cmdLocal = conexLocal.CreateCommand();
+					cmdLocal.CommandText = "select * from puntossombreado";
+					lector = cmdLocal.ExecuteReader();
 					while (lector.Read())
 					{
-						cmd1.CommandText=
+						cmdDescargada.CommandText=
 							("INSERT INTO puntossombreado "+
 							"(idProyecto, "+
 							"idpunto, "+
@@ -468,7 +468,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							"B,"+
 							"C ,"+
 							"D ) VALUES ('"+
-							textoSQL(Convert.ToString(lector.GetString(1)))+"','"+
+							textoSQL(lector.GetString(1))+"','"+
 							textoSQL(lector.GetString(2))+"','"+
 							textoSQL(lector.GetString(3))+"','"+
 							textoSQL(lector.GetString(4))+"','"+
@@ -477,7 +477,7 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 							textoSQL(lector.GetString(7))+"','"+
 							textoSQL(lector.GetString(8))+
 							"')");
-						cmd1.ExecuteNonQuery();
+						cmdDescargada.ExecuteNonQuery();
 					}
 					lector.Close();
 					ArrayList municipios=new ArrayList();
@@ -491,35 +491,35 @@ namespace EleccionTipoEstudio.com.quatatix.persistence
 						municipio=(Launcher.com.quatatix.core.Municipio) municipios[i];
 						if (municipio.Id>1000)
 						{
-							cmd1.CommandText=
+							cmdDescargada.CommandText=
 								"INSERT INTO municipio " +
 								"(idPais, idprovincia, idmunicipio, municipio, latitud, pordefecto, zona) " +
 								"VALUES (" + municipio.IdPais + "," + municipio.IdProvincia + "," + municipio.Id + ",'" +textoSQL(municipio.Nombre) + "',"+
 								Validaciones.ConvertirDoubleFlash("" + municipio.Latitud) + ",No,'" + textoSQL(municipio.Zona) + "')";
-							cmd1.ExecuteNonQuery();
-							cmd1.CommandText= gestor.crearInsertDatosMunicipio("HumedadRelativa", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.Humedad);
-							cmd1.ExecuteNonQuery();
-							cmd1.CommandText= gestor.crearInsertDatosMunicipio("radiacion", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.Radiacion);
-							cmd1.ExecuteNonQuery();
-							cmd1.CommandText= gestor.crearInsertDatosMunicipio("temperaturaAgua", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.TemperaturaAgua);
-							cmd1.ExecuteNonQuery();
-							cmd1.CommandText= gestor.crearInsertDatosMunicipio("temperaturaAmbiente", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.TemperaturaAmbiente);
-							cmd1.ExecuteNonQuery();
-							cmd1.CommandText= gestor.crearInsertDatosMunicipio("velocidadViento", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.VelocidadViento);
-							cmd1.ExecuteNonQuery();
+							cmdDescargada.ExecuteNonQuery();
+							cmdDescargada.CommandText= gestor.crearInsertDatosMunicipio("HumedadRelativa", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.Humedad);
+							cmdDescargada.ExecuteNonQuery();
+							cmdDescargada.CommandText= gestor.crearInsertDatosMunicipio("radiacion", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.Radiacion);
+							cmdDescargada.ExecuteNonQuery();
+							cmdDescargada.CommandText= gestor.crearInsertDatosMunicipio("temperaturaAgua", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.TemperaturaAgua);
+							cmdDescargada.ExecuteNonQuery();
+							cmdDescargada.CommandText= gestor.crearInsertDatosMunicipio("temperaturaAmbiente", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.TemperaturaAmbiente);
+							cmdDescargada.ExecuteNonQuery();
+							cmdDescargada.CommandText= gestor.crearInsertDatosMunicipio("velocidadViento", municipio.IdPais, municipio.IdProvincia, municipio.Id, municipio.VelocidadViento);
+							cmdDescargada.ExecuteNonQuery();
 						}
 					}
 
 					gestor.cerrar();
-					conex1.Close();
-					conex.Close();
+					conexLocal.Close();
+					conexDescargada.Close();
 					MessageBox.Show("Actualización de tablas realizada con éxito");
 
 			}
 			finally
 			{
-				conex1.Close();
-				conex.Close();
+				conexLocal.Close();
+				conexDescargada.Close();
 			}
 		}
 
