@@ -9,7 +9,7 @@ namespace EleccionTipoEstudio
     {
         /// <summary>
         /// Imprime la comparacion en la impresora que elija el usuario: localidad, tipo de instalacion,
-        /// el resumen y las coberturas de los dos captadores (label27 y label28, que la ventana no muestra).
+        /// el resumen y las coberturas de los dos captadores (labelCoberturaReferencia y labelCoberturaSD, que la ventana no muestra).
         /// </summary>
         private void buttonImprimir_Click(object sender, EventArgs e)
         {
@@ -35,7 +35,7 @@ namespace EleccionTipoEstudio
         private void documento_PrintPage(object sender, PrintPageEventArgs e)
         {
             string tipo = "";
-            foreach (RadioButton radio in new RadioButton[] { this.radioButton1, this.radioButton2, this.radioButton3, this.radioButton4, this.radioButton5 })
+            foreach (RadioButton radio in new RadioButton[] { this.radioButtonACS, this.radioButtonACSPiscinaInterior, this.radioButtonACSPiscinaExterior, this.radioButtonPiscinaExterior, this.radioButtonPiscinaInterior })
             {
                 if (radio.Checked)
                 {
@@ -43,7 +43,7 @@ namespace EleccionTipoEstudio
                 }
             }
             string texto = "Localidad: " + this.comboBoxLocalidad.Text + " (" + this.comboBoxProvincia.Text + ", " + this.comboBoxPais.Text + ")\n"
-                + "Tipo de instalación: " + tipo + "\n\n" + this.textBoxResumenSD.Text + "\n\n" + this.label27.Text + "\n" + this.label28.Text;
+                + "Tipo de instalación: " + tipo + "\n\n" + this.textBoxResumenSD.Text + "\n\n" + this.labelCoberturaReferencia.Text + "\n" + this.labelCoberturaSD.Text;
             // In points (the margins come in hundredths of an inch): so the text wraps within the margins under Mono too.
             e.Graphics.PageUnit = GraphicsUnit.Point;
             RectangleF margenes = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);

@@ -46,8 +46,8 @@ namespace EleccionTipoEstudio {
         private Label label24;
         private Label label25;
         private Label label26;
-        private Label label27;
-        private Label label28;
+        private Label labelCoberturaReferencia;
+        private Label labelCoberturaSD;
         private Label label3;
         private Label label4;
         private Label label5;
@@ -87,17 +87,17 @@ namespace EleccionTipoEstudio {
         private Panel panel2;
         private Panel panel3;
         private Panel panel4;
-        private RadioButton radioButton1;
-        private RadioButton radioButton2;
-        private RadioButton radioButton3;
-        private RadioButton radioButton4;
-        private RadioButton radioButton5;
+        private RadioButton radioButtonACS;
+        private RadioButton radioButtonACSPiscinaInterior;
+        private RadioButton radioButtonACSPiscinaExterior;
+        private RadioButton radioButtonPiscinaExterior;
+        private RadioButton radioButtonPiscinaInterior;
         private bool refeseleccionado;
         private TextBox textBoxFabricanteReferencia;
         private TextBox textBoxModeloReferencia;
         private TextBox textBoxResumenSD;
         /// <summary>
-        /// Matches radioButton1 (ACS), which starts checked.
+        /// Matches radioButtonACS (ACS), which starts checked.
         /// </summary>
         private int tipoproyecto = 1;
 
@@ -108,13 +108,11 @@ namespace EleccionTipoEstudio {
         /// </summary>
         public FormComparacionCaptadores(DatosTransporte transp) {
             this.InitializeComponent();
-            ArrayList list = new ArrayList();
-            list = this.gestorBD.obtenerTodosCaptadores();
-            this.comboBoxcaptadorSD.Items.AddRange(list.ToArray());
-            ArrayList list2 = new ArrayList();
-            list2 = this.gestorBD.listaPaises();
-            list2.Insert(0, new Pais(-1, "Selecciona  país"));
-            this.comboBoxPais.Items.AddRange(list2.ToArray());
+            ArrayList captadores = this.gestorBD.obtenerTodosCaptadores();
+            this.comboBoxcaptadorSD.Items.AddRange(captadores.ToArray());
+            ArrayList paises = this.gestorBD.listaPaises();
+            paises.Insert(0, new Pais(-1, "Selecciona  país"));
+            this.comboBoxPais.Items.AddRange(paises.ToArray());
             this.comboBoxPais.SelectedIndex = 0;
             if (this.comboBoxProvincia.Items.Count == 0) {
                 this.comboBoxProvincia.Items.Add(new Provincia(-1, "Selecciona  provincia"));
@@ -151,7 +149,7 @@ namespace EleccionTipoEstudio {
             this.comprobarDatosIntroducidos();
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e) {
+        private void radioButton_CheckedChanged(object sender, EventArgs e) {
             if (((RadioButton)sender).Checked) {
                 switch (((RadioButton)sender).Text) {
                     case "ACS":
@@ -216,44 +214,44 @@ namespace EleccionTipoEstudio {
         /// changes in the form.
         /// </summary>
         private void comprobarDatosIntroducidos() {
-            bool flag3;
-            int num = 1;
+            bool hayDemanda;
+            int tipo = 1;
             this.groupBoxTipoInstalacion.Enabled = true;
             this.groupBoxPiscina.Enabled = true;
             this.groupBoxACS.Enabled = true;
-            // num takes 1 for ACS only, 2 for either ACS + pool option, and 4 or 5 for pool only.
+            // tipo takes 1 for ACS only, 2 for either ACS + pool option, and 4 or 5 for pool only.
             // Only its comparisons with 1, 2 and 3 below matter.
-            if (this.radioButton1.Checked) {
-                num = 1;
+            if (this.radioButtonACS.Checked) {
+                tipo = 1;
             }
-            if (this.radioButton2.Checked) {
-                num = 2;
+            if (this.radioButtonACSPiscinaInterior.Checked) {
+                tipo = 2;
             }
-            if (this.radioButton3.Checked) {
-                num = 2;
+            if (this.radioButtonACSPiscinaExterior.Checked) {
+                tipo = 2;
             }
-            if (this.radioButton4.Checked) {
-                num = 4;
+            if (this.radioButtonPiscinaExterior.Checked) {
+                tipo = 4;
             }
-            if (this.radioButton5.Checked) {
-                num = 5;
+            if (this.radioButtonPiscinaInterior.Checked) {
+                tipo = 5;
             }
-            // Demand rule: ACS only needs a daily consumption above zero. Pool only (num 4 or 5)
-            // needs both pool area and depth above zero. ACS + pool (num 2) needs any one of
+            // Demand rule: ACS only needs a daily consumption above zero. Pool only (tipo 4 or 5)
+            // needs both pool area and depth above zero. ACS + pool (tipo 2) needs any one of
             // consumption, pool area or depth above zero.
-            if ((num == 1) && (this.numericUpDownConsumoACS.Value > 0M)) {
-                flag3 = true;
+            if ((tipo == 1) && (this.numericUpDownConsumoACS.Value > 0M)) {
+                hayDemanda = true;
             }
-            else if ((num > 3) && ((this.numericUpDownSuperficiePiscina.Value > 0M) && (this.numericUpDownProfundidadPiscina.Value > 0M))) {
-                flag3 = true;
+            else if ((tipo > 3) && ((this.numericUpDownSuperficiePiscina.Value > 0M) && (this.numericUpDownProfundidadPiscina.Value > 0M))) {
+                hayDemanda = true;
             }
-            else if ((num == 2) && (((this.numericUpDownConsumoACS.Value > 0M) || (this.numericUpDownSuperficiePiscina.Value > 0M)) || (this.numericUpDownProfundidadPiscina.Value > 0M))) {
-                flag3 = true;
+            else if ((tipo == 2) && (((this.numericUpDownConsumoACS.Value > 0M) || (this.numericUpDownSuperficiePiscina.Value > 0M)) || (this.numericUpDownProfundidadPiscina.Value > 0M))) {
+                hayDemanda = true;
             }
             else {
-                flag3 = false;
+                hayDemanda = false;
             }
-            if (flag3) {
+            if (hayDemanda) {
                 this.groupBoxLocalidad.Enabled = true;
                 this.groupBoxCaptador.Enabled = true;
                 this.groupBoxCaptadorReferencia.Enabled = true;
@@ -284,7 +282,6 @@ namespace EleccionTipoEstudio {
             Captador captador = (Captador)this.comboBoxcaptadorSD.SelectedItem;
             Municipio localidad = (Municipio)this.comboBoxLocalidad.SelectedItem;
             int i;
-            FuncionesCalsolar rcalsolar = new FuncionesCalsolar();
             // Every month is marked as a month of outdoor-pool use (1).
             for (i = 0; i < 12; i++) {
                 this.transporte.usoPiscinaDescubierta[i] = 1;
@@ -503,7 +500,6 @@ namespace EleccionTipoEstudio {
             // catalogue collector is therefore sized to match the reference, not the value typed
             // in the form.
             this.transporte2.porcentajeCobertura = this.transporte.coberturaMedia;
-            new Procesos();
             for (i = 0; i < 12; i++) {
                 this.transporte2.consumoMensual[i] = Convert.ToDouble(this.transporte2.consumo);
             }
@@ -532,8 +528,8 @@ namespace EleccionTipoEstudio {
             this.textBoxResumenSD.Text = this.textBoxResumenSD.Text + "- Segun el metodo de calculo de LorleRio se necesitan al menos " + ((this.transporte.cantidad + this.transporte.cantidadPiscina)) + " captadores del modelo " + this.transporte.modeloCaptador + " y del fabricante " + this.textBoxFabricanteReferencia.Text + " para cubrir la cobertura seleccionada.";
             this.textBoxResumenSD.Text = this.textBoxResumenSD.Text + "\n";
             this.textBoxResumenSD.Text = this.textBoxResumenSD.Text + "  - En el caso del captador " + this.transporte2.modeloCaptador + " seran necesarias " + (this.transporte2.cantidadPiscina + this.transporte2.cantidad) + " unidades para cubrir esa cobertura.";
-            this.label27.Text = "Referencia ->ACS:" + this.transporte.coberturaMedia.ToString("F2") + "%  Piscina:" + this.transporte.coberturaMediaPiscina.ToString("F2") + "%";
-            this.label28.Text = "LorleRio ->ACS:" + this.transporte2.coberturaMedia.ToString("F2") + "%  Piscina:" + this.transporte2.coberturaMediaPiscina.ToString("F2") + "%";
+            this.labelCoberturaReferencia.Text = "Referencia ->ACS:" + this.transporte.coberturaMedia.ToString("F2") + "%  Piscina:" + this.transporte.coberturaMediaPiscina.ToString("F2") + "%";
+            this.labelCoberturaSD.Text = "LorleRio ->ACS:" + this.transporte2.coberturaMedia.ToString("F2") + "%  Piscina:" + this.transporte2.coberturaMediaPiscina.ToString("F2") + "%";
             this.buttonImprimir.Enabled = true;
         }
 
@@ -652,11 +648,11 @@ namespace EleccionTipoEstudio {
             this.label22 = new Label();
             this.label21 = new Label();
             this.groupBoxTipoInstalacion = new GroupBox();
-            this.radioButton5 = new RadioButton();
-            this.radioButton4 = new RadioButton();
-            this.radioButton3 = new RadioButton();
-            this.radioButton2 = new RadioButton();
-            this.radioButton1 = new RadioButton();
+            this.radioButtonPiscinaInterior = new RadioButton();
+            this.radioButtonPiscinaExterior = new RadioButton();
+            this.radioButtonACSPiscinaExterior = new RadioButton();
+            this.radioButtonACSPiscinaInterior = new RadioButton();
+            this.radioButtonACS = new RadioButton();
             this.groupBoxPiscina = new GroupBox();
             this.numericUpDownProfundidadPiscina = new NumericUpDown();
             this.label20 = new Label();
@@ -684,8 +680,8 @@ namespace EleccionTipoEstudio {
             this.textBoxResumenSD = new TextBox();
             this.buttonImprimir = new Button();
             this.panel1 = new Panel();
-            this.label27 = new Label();
-            this.label28 = new Label();
+            this.labelCoberturaReferencia = new Label();
+            this.labelCoberturaSD = new Label();
             this.panel2 = new Panel();
             this.panel3 = new Panel();
             this.panel4 = new Panel();
@@ -1143,11 +1139,11 @@ namespace EleccionTipoEstudio {
             // 
             // groupBoxTipoInstalacion
             // 
-            this.groupBoxTipoInstalacion.Controls.Add(this.radioButton5);
-            this.groupBoxTipoInstalacion.Controls.Add(this.radioButton4);
-            this.groupBoxTipoInstalacion.Controls.Add(this.radioButton3);
-            this.groupBoxTipoInstalacion.Controls.Add(this.radioButton2);
-            this.groupBoxTipoInstalacion.Controls.Add(this.radioButton1);
+            this.groupBoxTipoInstalacion.Controls.Add(this.radioButtonPiscinaInterior);
+            this.groupBoxTipoInstalacion.Controls.Add(this.radioButtonPiscinaExterior);
+            this.groupBoxTipoInstalacion.Controls.Add(this.radioButtonACSPiscinaExterior);
+            this.groupBoxTipoInstalacion.Controls.Add(this.radioButtonACSPiscinaInterior);
+            this.groupBoxTipoInstalacion.Controls.Add(this.radioButtonACS);
             this.groupBoxTipoInstalacion.Location = new Point(13, 8);
             this.groupBoxTipoInstalacion.Name = "groupBoxTipoInstalacion";
             this.groupBoxTipoInstalacion.Size = new Size(302, 80);
@@ -1155,62 +1151,62 @@ namespace EleccionTipoEstudio {
             this.groupBoxTipoInstalacion.TabStop = false;
             this.groupBoxTipoInstalacion.Text = "Tipo de instalación";
             // 
-            // radioButton5
+            // radioButtonPiscinaInterior
             // 
-            this.radioButton5.AutoSize = true;
-            this.radioButton5.Location = new Point(184, 40);
-            this.radioButton5.Name = "radioButton5";
-            this.radioButton5.Size = new Size(94, 17);
-            this.radioButton5.TabIndex = 4;
-            this.radioButton5.Text = "Piscina Interior";
-            this.radioButton5.UseVisualStyleBackColor = true;
-            this.radioButton5.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonPiscinaInterior.AutoSize = true;
+            this.radioButtonPiscinaInterior.Location = new Point(184, 40);
+            this.radioButtonPiscinaInterior.Name = "radioButtonPiscinaInterior";
+            this.radioButtonPiscinaInterior.Size = new Size(94, 17);
+            this.radioButtonPiscinaInterior.TabIndex = 4;
+            this.radioButtonPiscinaInterior.Text = "Piscina Interior";
+            this.radioButtonPiscinaInterior.UseVisualStyleBackColor = true;
+            this.radioButtonPiscinaInterior.CheckedChanged += new EventHandler(this.radioButton_CheckedChanged);
             // 
-            // radioButton4
+            // radioButtonPiscinaExterior
             // 
-            this.radioButton4.AutoSize = true;
-            this.radioButton4.Location = new Point(184, 17);
-            this.radioButton4.Name = "radioButton4";
-            this.radioButton4.Size = new Size(97, 17);
-            this.radioButton4.TabIndex = 3;
-            this.radioButton4.Text = "Piscina Exterior";
-            this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonPiscinaExterior.AutoSize = true;
+            this.radioButtonPiscinaExterior.Location = new Point(184, 17);
+            this.radioButtonPiscinaExterior.Name = "radioButtonPiscinaExterior";
+            this.radioButtonPiscinaExterior.Size = new Size(97, 17);
+            this.radioButtonPiscinaExterior.TabIndex = 3;
+            this.radioButtonPiscinaExterior.Text = "Piscina Exterior";
+            this.radioButtonPiscinaExterior.UseVisualStyleBackColor = true;
+            this.radioButtonPiscinaExterior.CheckedChanged += new EventHandler(this.radioButton_CheckedChanged);
             // 
-            // radioButton3
+            // radioButtonACSPiscinaExterior
             // 
-            this.radioButton3.AutoSize = true;
-            this.radioButton3.Location = new Point(9, 57);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Size = new Size(130, 17);
-            this.radioButton3.TabIndex = 2;
-            this.radioButton3.Text = "ACS + Piscina Exterior";
-            this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonACSPiscinaExterior.AutoSize = true;
+            this.radioButtonACSPiscinaExterior.Location = new Point(9, 57);
+            this.radioButtonACSPiscinaExterior.Name = "radioButtonACSPiscinaExterior";
+            this.radioButtonACSPiscinaExterior.Size = new Size(130, 17);
+            this.radioButtonACSPiscinaExterior.TabIndex = 2;
+            this.radioButtonACSPiscinaExterior.Text = "ACS + Piscina Exterior";
+            this.radioButtonACSPiscinaExterior.UseVisualStyleBackColor = true;
+            this.radioButtonACSPiscinaExterior.CheckedChanged += new EventHandler(this.radioButton_CheckedChanged);
             // 
-            // radioButton2
+            // radioButtonACSPiscinaInterior
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new Point(9, 37);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new Size(127, 17);
-            this.radioButton2.TabIndex = 1;
-            this.radioButton2.Text = "ACS + Piscina Interior";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonACSPiscinaInterior.AutoSize = true;
+            this.radioButtonACSPiscinaInterior.Location = new Point(9, 37);
+            this.radioButtonACSPiscinaInterior.Name = "radioButtonACSPiscinaInterior";
+            this.radioButtonACSPiscinaInterior.Size = new Size(127, 17);
+            this.radioButtonACSPiscinaInterior.TabIndex = 1;
+            this.radioButtonACSPiscinaInterior.Text = "ACS + Piscina Interior";
+            this.radioButtonACSPiscinaInterior.UseVisualStyleBackColor = true;
+            this.radioButtonACSPiscinaInterior.CheckedChanged += new EventHandler(this.radioButton_CheckedChanged);
             // 
-            // radioButton1
+            // radioButtonACS
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Checked = true;
-            this.radioButton1.Location = new Point(9, 17);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new Size(46, 17);
-            this.radioButton1.TabIndex = 0;
-            this.radioButton1.TabStop = true;
-            this.radioButton1.Text = "ACS";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonACS.AutoSize = true;
+            this.radioButtonACS.Checked = true;
+            this.radioButtonACS.Location = new Point(9, 17);
+            this.radioButtonACS.Name = "radioButtonACS";
+            this.radioButtonACS.Size = new Size(46, 17);
+            this.radioButtonACS.TabIndex = 0;
+            this.radioButtonACS.TabStop = true;
+            this.radioButtonACS.Text = "ACS";
+            this.radioButtonACS.UseVisualStyleBackColor = true;
+            this.radioButtonACS.CheckedChanged += new EventHandler(this.radioButton_CheckedChanged);
             // 
             // groupBoxPiscina
             // 
@@ -1493,25 +1489,25 @@ namespace EleccionTipoEstudio {
             this.panel1.Size = new Size(329, 302);
             this.panel1.TabIndex = 6;
             // 
-            // label27
+            // labelCoberturaReferencia
             // 
-            this.label27.AutoSize = true;
-            this.label27.Location = new Point(269, 290);
-            this.label27.Name = "label27";
-            this.label27.Size = new Size(65, 13);
-            this.label27.TabIndex = 7;
-            this.label27.Text = "Referencia :";
-            this.label27.Visible = false;
+            this.labelCoberturaReferencia.AutoSize = true;
+            this.labelCoberturaReferencia.Location = new Point(269, 290);
+            this.labelCoberturaReferencia.Name = "labelCoberturaReferencia";
+            this.labelCoberturaReferencia.Size = new Size(65, 13);
+            this.labelCoberturaReferencia.TabIndex = 7;
+            this.labelCoberturaReferencia.Text = "Referencia :";
+            this.labelCoberturaReferencia.Visible = false;
             // 
-            // label28
+            // labelCoberturaSD
             // 
-            this.label28.AutoSize = true;
-            this.label28.Location = new Point(271, 311);
-            this.label28.Name = "label28";
-            this.label28.Size = new Size(28, 13);
-            this.label28.TabIndex = 8;
-            this.label28.Text = "SD: ";
-            this.label28.Visible = false;
+            this.labelCoberturaSD.AutoSize = true;
+            this.labelCoberturaSD.Location = new Point(271, 311);
+            this.labelCoberturaSD.Name = "labelCoberturaSD";
+            this.labelCoberturaSD.Size = new Size(28, 13);
+            this.labelCoberturaSD.TabIndex = 8;
+            this.labelCoberturaSD.Text = "SD: ";
+            this.labelCoberturaSD.Visible = false;
             // 
             // panel2
             // 
@@ -1527,8 +1523,8 @@ namespace EleccionTipoEstudio {
             this.panel3.BorderStyle = BorderStyle.FixedSingle;
             this.panel3.Controls.Add(this.groupBoxCaptadorReferencia);
             this.panel3.Controls.Add(this.groupBoxCaptador);
-            this.panel3.Controls.Add(this.label28);
-            this.panel3.Controls.Add(this.label27);
+            this.panel3.Controls.Add(this.labelCoberturaSD);
+            this.panel3.Controls.Add(this.labelCoberturaReferencia);
             this.panel3.Location = new Point(362, 75);
             this.panel3.Name = "panel3";
             this.panel3.Size = new Size(505, 341);
