@@ -9,8 +9,8 @@ namespace EleccionTipoEstudio.gui.dialog
         /// </summary>
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.PictureBox pictureBoxVE;
-        private System.Windows.Forms.PictureBox pictureBoxIntercambaidor;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBoxIntercambiador;
+        private System.Windows.Forms.PictureBox pictureBoxComparacion;
         private System.Windows.Forms.PictureBox pbImportar;
         private System.Windows.Forms.PictureBox pbExportar;
         private System.Windows.Forms.PictureBox pbBorrar;
@@ -41,14 +41,14 @@ namespace EleccionTipoEstudio.gui.dialog
             this.pbBorrar = new System.Windows.Forms.PictureBox();
             this.pbExportar = new System.Windows.Forms.PictureBox();
             this.pbImportar = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.pictureBoxIntercambaidor = new System.Windows.Forms.PictureBox();
+            this.pictureBoxComparacion = new System.Windows.Forms.PictureBox();
+            this.pictureBoxIntercambiador = new System.Windows.Forms.PictureBox();
             this.pictureBoxVE = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.pbBorrar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbExportar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbImportar)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIntercambaidor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxComparacion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIntercambiador)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxVE)).BeginInit();
             this.SuspendLayout();
             // 
@@ -72,7 +72,7 @@ namespace EleccionTipoEstudio.gui.dialog
             this.pbExportar.Size = new System.Drawing.Size(196, 50);
             this.pbExportar.TabIndex = 9;
             this.pbExportar.TabStop = false;
-            this.pbExportar.Click += new System.EventHandler(this.pictureBox3_Click);
+            this.pbExportar.Click += new System.EventHandler(this.pbExportar_Click);
             // 
             // pbImportar
             // 
@@ -85,27 +85,27 @@ namespace EleccionTipoEstudio.gui.dialog
             this.pbImportar.TabStop = false;
             this.pbImportar.Click += new System.EventHandler(this.pbImportar_Click);
             // 
-            // pictureBox1
+            // pictureBoxComparacion
             // 
-            this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox1.Image = global::EleccionTipoEstudio.Properties.Resources.comparacion;
-            this.pictureBox1.Location = new System.Drawing.Point(38, 144);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(156, 50);
-            this.pictureBox1.TabIndex = 7;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pictureBoxComparacion.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxComparacion.Image = global::EleccionTipoEstudio.Properties.Resources.comparacion;
+            this.pictureBoxComparacion.Location = new System.Drawing.Point(38, 144);
+            this.pictureBoxComparacion.Name = "pictureBoxComparacion";
+            this.pictureBoxComparacion.Size = new System.Drawing.Size(156, 50);
+            this.pictureBoxComparacion.TabIndex = 7;
+            this.pictureBoxComparacion.TabStop = false;
+            this.pictureBoxComparacion.Click += new System.EventHandler(this.pictureBoxComparacion_Click);
             // 
-            // pictureBoxIntercambaidor
+            // pictureBoxIntercambiador
             // 
-            this.pictureBoxIntercambaidor.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxIntercambaidor.Image = global::EleccionTipoEstudio.Properties.Resources.intercambiador1;
-            this.pictureBoxIntercambaidor.Location = new System.Drawing.Point(38, 78);
-            this.pictureBoxIntercambaidor.Name = "pictureBoxIntercambaidor";
-            this.pictureBoxIntercambaidor.Size = new System.Drawing.Size(156, 50);
-            this.pictureBoxIntercambaidor.TabIndex = 2;
-            this.pictureBoxIntercambaidor.TabStop = false;
-            this.pictureBoxIntercambaidor.Click += new System.EventHandler(this.pictureBoxIntercambaidor_Click);
+            this.pictureBoxIntercambiador.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxIntercambiador.Image = global::EleccionTipoEstudio.Properties.Resources.intercambiador1;
+            this.pictureBoxIntercambiador.Location = new System.Drawing.Point(38, 78);
+            this.pictureBoxIntercambiador.Name = "pictureBoxIntercambiador";
+            this.pictureBoxIntercambiador.Size = new System.Drawing.Size(156, 50);
+            this.pictureBoxIntercambiador.TabIndex = 2;
+            this.pictureBoxIntercambiador.TabStop = false;
+            this.pictureBoxIntercambiador.Click += new System.EventHandler(this.pictureBoxIntercambiador_Click);
             // 
             // pictureBoxVE
             // 
@@ -127,8 +127,8 @@ namespace EleccionTipoEstudio.gui.dialog
             this.Controls.Add(this.pbBorrar);
             this.Controls.Add(this.pbExportar);
             this.Controls.Add(this.pbImportar);
-            this.Controls.Add(this.pictureBox1);
-            this.Controls.Add(this.pictureBoxIntercambaidor);
+            this.Controls.Add(this.pictureBoxComparacion);
+            this.Controls.Add(this.pictureBoxIntercambiador);
             this.Controls.Add(this.pictureBoxVE);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "DialogoHerramientas";
@@ -139,8 +139,8 @@ namespace EleccionTipoEstudio.gui.dialog
             ((System.ComponentModel.ISupportInitialize)(this.pbBorrar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbExportar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbImportar)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIntercambaidor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxComparacion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxIntercambiador)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxVE)).EndInit();
             this.ResumeLayout(false);
 

@@ -23,7 +23,7 @@ namespace EleccionTipoEstudio.gui.dialog
             this.Close();
         }
         
-        void pictureBoxIntercambaidor_Click(object sender, EventArgs e)
+        void pictureBoxIntercambiador_Click(object sender, EventArgs e)
         {
            DatosTransporte c = new DatosTransporte ();
             FormIntercambiadorIndependiente f = new FormIntercambiadorIndependiente(c);
@@ -31,7 +31,7 @@ namespace EleccionTipoEstudio.gui.dialog
             this.Close();
         }
         
-        void pictureBox1_Click(object sender, EventArgs e)
+        void pictureBoxComparacion_Click(object sender, EventArgs e)
         {
         	DatosTransporte c = new DatosTransporte ();
             FormComparacionCaptadores f = new FormComparacionCaptadores(c);
@@ -39,7 +39,7 @@ namespace EleccionTipoEstudio.gui.dialog
             this.Close();
         }
         
-        void pictureBox3_Click(object sender, EventArgs e)
+        void pbExportar_Click(object sender, EventArgs e)
         {
            DialogoExportar de = new DialogoExportar ();
            // Data dialogs leave the menu open, unlike the calculators.
@@ -66,8 +66,8 @@ namespace EleccionTipoEstudio.gui.dialog
         
         void pbBorrar_Click(object sender, EventArgs e)
         {
-           DialogoBorrar de = new DialogoBorrar ();
-           de.ShowDialog(this);
+           DialogoBorrar db = new DialogoBorrar ();
+           db.ShowDialog(this);
         }
                 
     }
