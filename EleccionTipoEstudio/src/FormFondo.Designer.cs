@@ -725,7 +725,7 @@ namespace EleccionTipoEstudio
 
         private void gestorMunicipiosToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form1 dialogo = new Form1();
+            FormGestorMunicipios dialogo = new FormGestorMunicipios();
             dialogo.ShowDialog();
         }
 

@@ -102,7 +102,7 @@ namespace Calsolar.Tests
                 gestor.guardarLocalidadParaGestor(cascais);
                 ArrayList radiacionMadrid = gestor.obtenerRadiacion(1, 28, 79);
 
-                Form1 form = new Form1();
+                FormGestorMunicipios form = new FormGestorMunicipios();
                 form.añadirRegistros();
                 ListBox lista = Programa.Campo<ListBox>(form, "listBoxMunicipios");
 

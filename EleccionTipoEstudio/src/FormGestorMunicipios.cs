@@ -8,11 +8,11 @@ using Launcher.com.quatatix.core;
 
 namespace EleccionTipoEstudio
 {
-    public partial class Form1 : Form
+    public partial class FormGestorMunicipios : Form
     {
         GestorBD gestorBD = new GestorBD();
 
-        public Form1()
+        public FormGestorMunicipios()
         {
             InitializeComponent();
         }
@@ -71,17 +71,14 @@ namespace EleccionTipoEstudio
         private void añadirALista(Municipio municipio)
         {
             id++;
-            String texto = "";
-            texto = id + " --> " + municipio.IdPais + " " + municipio.IdProvincia + " " +  municipio.Nombre;
-
-            listBoxMunicipios.Items.Add(texto);
+            listBoxMunicipios.Items.Add(id + " --> " + municipio.IdPais + " " + municipio.IdProvincia + " " +  municipio.Nombre);
         }
         private void añadirBDD(Municipio municipio)
         {
             gestorBD.guardarLocalidadParaGestor(municipio);
         }
 
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormGestorMunicipios_FormClosed(object sender, FormClosedEventArgs e)
         {
             gestorBD.cerrar();
         }

@@ -1,6 +1,6 @@
 namespace EleccionTipoEstudio
 {
-    partial class Form1
+    partial class FormGestorMunicipios
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -37,16 +37,16 @@ namespace EleccionTipoEstudio
             this.listBoxMunicipios.Size = new System.Drawing.Size(660, 290);
             this.listBoxMunicipios.TabIndex = 1;
             // 
-            // Form1
+            // FormGestorMunicipios
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(709, 394);
             this.Controls.Add(this.listBoxMunicipios);
             this.Controls.Add(this.boton);
-            this.Name = "Form1";
+            this.Name = "FormGestorMunicipios";
             this.Text = "Form1";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormGestorMunicipios_FormClosed);
             this.ResumeLayout(false);
         }
 
