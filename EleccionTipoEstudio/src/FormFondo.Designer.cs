@@ -441,13 +441,13 @@ namespace EleccionTipoEstudio
         }
 
         // Creacion de formulario de piscina
-        // Parametro i int para saber la orientación del estudio 
+        // Parametro orientacion int para saber la orientación del estudio 
         // 1 Sur, 0 Norte
 
-        public void Crearformpiscina(int i, com.quatatix.core.DatosTransporte transporte)
+        public void Crearformpiscina(int orientacion, com.quatatix.core.DatosTransporte transporte)
         {
 
-            FormPiscina formPiscina = new FormPiscina(i, transporte);
+            FormPiscina formPiscina = new FormPiscina(orientacion, transporte);
             formPiscina.MdiParent = this;
             formPiscina.Show();
 
@@ -472,10 +472,10 @@ namespace EleccionTipoEstudio
 
         public void CrearNuevasVentanas(int i, com.quatatix.core.DatosTransporte transporte)
         {
-            FormProyecto dif = new FormProyecto(i);
+            FormProyecto formProyecto = new FormProyecto(i);
             transporte.enTablas = 0;
-            dif.MdiParent = this;
-            dif.Show();
+            formProyecto.MdiParent = this;
+            formProyecto.Show();
         }
 
         /*******************************************************
@@ -671,21 +671,21 @@ namespace EleccionTipoEstudio
                 {  
                 if (((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).esBorrable) 
                     {
-                    Launcher.com.quatatix.core.Municipio aux= new Launcher.com.quatatix.core.Municipio();
-                    aux.Nombre=((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).lugar;
-                    aux.IdPais=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idPais);
-                    aux.Id=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idLocalidad);
-                    aux.IdProvincia=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idProvincia);
-                    gestorbd.borrarLocalidad(aux);
+                    Launcher.com.quatatix.core.Municipio municipio= new Launcher.com.quatatix.core.Municipio();
+                    municipio.Nombre=((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).lugar;
+                    municipio.IdPais=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idPais);
+                    municipio.Id=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idLocalidad);
+                    municipio.IdProvincia=Convert.ToInt32(((com.quatatix.core.DatosTransporte)FormFondo.proyectos.Proyectos[i]).idProvincia);
+                    gestorbd.borrarLocalidad(municipio);
                     }
                 }
-                System.IO.FileInfo arff = new System.IO.FileInfo("./b57w2k3-a.ldb");
+                System.IO.FileInfo bloqueo = new System.IO.FileInfo("./b57w2k3-a.ldb");
                 int intentos = 0;
-                while (arff.Exists == true && intentos < 11)
+                while (bloqueo.Exists == true && intentos < 11)
                 {
                     intentos++;
                     gestorbd.cerrar();
-                    arff = new System.IO.FileInfo("./b57w2k3-a.ldb");
+                    bloqueo = new System.IO.FileInfo("./b57w2k3-a.ldb");
 
                 }
                  

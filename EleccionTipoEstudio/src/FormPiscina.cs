@@ -6,20 +6,20 @@ using EleccionTipoEstudio.com.quatatix.core;
 namespace EleccionTipoEstudio
 {
     /// <summary>
-    /// Paso del asistente: demanda de la piscina (i: orientacion, 1 sur, 0 norte). La climatizada se usa
+    /// Paso del asistente: demanda de la piscina (orientacion: 1 sur, 0 norte). La climatizada se usa
     /// todo el año; la descubierta, los meses que se marquen.
     /// </summary>
     public partial class FormPiscina : Form
     {
         private DatosTransporte transporte;
-        private int i;
+        private int orientacion;
         private bool descubierta;
 
-        public FormPiscina(int i, DatosTransporte transporte)
+        public FormPiscina(int orientacion, DatosTransporte transporte)
         {
             InitializeComponent();
             this.transporte = transporte;
-            this.i = i;
+            this.orientacion = orientacion;
             this.descubierta = transporte.tipoPiscina == 1;
             this.labelTipoPiscina.Text = this.descubierta ? "Descubierta" : "Climatizada (cubierta)";
             this.textBoxTemperatura.Text = this.descubierta ? "25" : "27";
@@ -58,7 +58,7 @@ namespace EleccionTipoEstudio
                 new FormError("Marque los meses en que se usa la piscina.").Show();
                 return;
             }
-            this.transporte.tipoProyecto[1] = "" + this.i;
+            this.transporte.tipoProyecto[1] = "" + this.orientacion;
             this.transporte.superficie = this.transporte.DatosSuperficie = Convert.ToDouble(this.textBoxSuperficie.Text);
             this.transporte.profundidadMedia = this.transporte.DatosProfundidad = Convert.ToDouble(this.textBoxProfundidad.Text);
             this.transporte.temperaturaDeseada = this.transporte.DatosTVaso = Convert.ToDouble(this.textBoxTemperatura.Text);
