@@ -70,26 +70,26 @@ namespace EleccionTipoEstudio
         }
 
         /// <summary>
-        /// The bounds are inclusive, so numero equal to n1 or n2 passes.
+        /// The bounds are inclusive, so numero equal to min or max passes.
         /// </summary>
-        public bool ComprobarMargenInt(int n1, int n2, int numero){
+        public bool ComprobarMargenInt(int min, int max, int numero){
             bool r = true;
-            if (numero < n1){
+            if (numero < min){
                 r = false;
             }
-            if (numero > n2){
+            if (numero > max){
                 r = false;
             }
             return r;
         }
-        public bool ComprobarMargenDouble(double n1, double n2, double numero)
+        public bool ComprobarMargenDouble(double min, double max, double numero)
         {
             bool r = true;
-            if (numero < n1)
+            if (numero < min)
             {
                 r = false;
             }
-            if (numero > n2)
+            if (numero > max)
             {
                 r = false;
             }
@@ -115,12 +115,10 @@ namespace EleccionTipoEstudio
         //************ para escribir la macro de flash
         public static string ConvertirDoubleFlash(String num)
         {
-            string result = "";
             // Commas become points for the flash macro output, so "2,5" is written as "2.5".
             if (num.Contains(","))
             {
-                result = num.Replace(",", ".");
-                return result;
+                return num.Replace(",", ".");
             }
             return num;
         }
@@ -134,7 +132,7 @@ namespace EleccionTipoEstudio
                 {
                     for (int i = 0, j = 0; i < cadenaG.Length; i++)
                     {
-                        if (cadenaG[i] != Convert.ToChar(","))
+                        if (cadenaG[i] != ',')
                         {
                             // Subtracting 48 turns a digit character into its value, so '3'
                             // becomes 3. Commas are skipped, so "1,3" fills the first two slots
