@@ -287,7 +287,7 @@ namespace EleccionTipoEstudio {
                 this.transporte.usoPiscinaDescubierta[i] = 1;
             }
             // Coverage fields start at zero. porcentajeCobertura and porcentajeCoberturaPiscina
-            // are then set from the form at 329 and 330.
+            // are then set from the form's coverage fields below.
             this.transporte.porcentajeCobertura = 0.0;
             this.transporte.porcentajeCoberturaPiscina = 0.0;
             this.transporte.coberturaMedia = 0.0;
@@ -362,7 +362,7 @@ namespace EleccionTipoEstudio {
             this.transporte.sombras = 0.0;
             this.transporte.idPais = "" + localidad.IdPais;
             // comboslocalidad holds the country, province and locality ids at indexes 0, 1 and 2.
-            // Index 2 is set at 261.
+            // Index 2 is set above, from codLocalidad.
             this.transporte.comboslocalidad[0] = Convert.ToInt32(this.transporte.idPais);
             this.transporte.idProvincia = "" + localidad.IdProvincia;
             this.transporte.comboslocalidad[1] = Convert.ToInt32(this.transporte.idProvincia);
@@ -382,15 +382,15 @@ namespace EleccionTipoEstudio {
             // °C this gives 36 °C.
             this.transporte.temperaturaMaxima = this.transporte.DatosTVaso + 10.0;
             this.transporte.enComparacion = true;
-            // Every month gets the same daily consumption. The value goes through the string built
-            // at 309, which uses the current culture on both sides. Example: 200 becomes "200" and
+            // Every month gets the same daily consumption. The value goes through the string consumo
+            // built above, which uses the current culture on both sides. Example: 200 becomes "200" and
             // then 200.0 for each of the 12 months.
             for (i = 0; i < 12; i++) {
                 this.transporte.consumoMensual[i] = Convert.ToDouble(this.transporte.consumo);
             }
             // The database layer fills in the sizing results for the reference, including
             // cantidad, cantidadPiscina and the achieved coberturaMedia/coberturaMediaPiscina.
-            // Those results are read at 430 and 432.
+            // Those results are read below.
             this.transporte = this.gestorBD.cargaDatosComparación(this.transporte);
             this.transporte2.coberturaMedia = 0.0;
             this.transporte2.coberturaMediaPiscina = 0.0;
@@ -477,7 +477,7 @@ namespace EleccionTipoEstudio {
             this.transporte2.fr = Convert.ToDouble(((Captador)this.comboBoxcaptadorSD.SelectedItem).Fr);
             this.transporte2.vasoExpansion = ((Captador)this.comboBoxcaptadorSD.SelectedItem).VasoExpansion;
             this.transporte2.modeloCaptador = ((Captador)this.comboBoxcaptadorSD.SelectedItem).Modelo;
-            // Replaces the type set at 373 with the catalogue collector's own type, using the same
+            // Replaces the type set for the reference with the catalogue collector's own type, using the same
             // mapping: Plástico 0, Plano 1, anything else 2.
             switch (((Captador)this.comboBoxcaptadorSD.SelectedItem).Tipo) {
                 case "Plástico":
@@ -491,12 +491,12 @@ namespace EleccionTipoEstudio {
                     break;
             }
             // The catalogue collector's target coverage is not the user's target. It is the
-            // coverage the reference collector actually reached in the calculation at 336. This
-            // replaces the value set at 405, so 336 must run before this line. The same applies to
-            // ACS at 432.
+            // coverage the reference collector actually reached in its calculation. This
+            // replaces the value set from the form, so the reference must be calculated first. The
+            // same applies to ACS below.
             this.transporte2.porcentajeCoberturaPiscina = this.transporte.coberturaMediaPiscina;
             this.transporte2.tipoEleccionCaptadores = 2;
-            // Replaces the ACS target from 404 with the reference's achieved ACS coverage. The
+            // Replaces the ACS target from the form with the reference's achieved ACS coverage. The
             // catalogue collector is therefore sized to match the reference, not the value typed
             // in the form.
             this.transporte2.porcentajeCobertura = this.transporte.coberturaMedia;
@@ -517,8 +517,8 @@ namespace EleccionTipoEstudio {
                 this.textBoxResumenSD.Text = "Se necesitan " + this.transporte2.cantidad + " captadores " + this.transporte2.modeloCaptador + " del fabricante " + this.transporte2.fabricante + " para cubrir las necesidades energéticas del " + this.transporte2.coberturaMedia.ToString("F2") + " % para ACS y " + this.transporte2.cantidadPiscina + " captadores para una cobertura del " + this.transporte2.coberturaMediaPiscina.ToString("F2") + " % para la piscina.";
             }
             else {
-                // For pool-only projects, the ACS quantities are zeroed so that the totals at 451
-                // and 453 count only pool collectors.
+                // For pool-only projects, the ACS quantities are zeroed so that the totals of the
+                // summary count only pool collectors.
                 this.transporte.cantidad = 0;
                 this.transporte2.cantidad = 0;
                 this.textBoxResumenSD.Text = "Se necesitan " + this.transporte2.cantidadPiscina + " captadores " + this.transporte2.modeloCaptador + " del fabricante " + this.transporte2.fabricante + " para cubrir las necesidades energéticas del " + this.transporte2.coberturaMediaPiscina.ToString("F2") + " % para la piscina ";
